@@ -1,0 +1,9 @@
+/*
+ * Empty component with no fields or behaviour of its own.
+ */
+using UnityEngine;
+
+public class AdsReword : MonoBehaviour {
+
+  
+}
