@@ -11,7 +11,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
 using Fabric;
-using Fabric.Internal;
 
 public partial class waves : MonoBehaviour {
 

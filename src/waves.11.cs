@@ -11,36 +11,6 @@ using UnityEngine;
 using System.Collections;
 
 public partial class waves : MonoBehaviour {
-    /// <summary>
-    /// Holds the prefab for the next NewEnimy call. Both schedules overwrite it directly before
-    /// every call and never clear it, so after either schedule finishes it still holds Znana, the
-    /// last prefab each one assigns.
-    /// </summary>
-    GameObject NewEnimPref;
-    /// <summary>
-    /// Public, so Unity serializes these slots and they are filled in the Inspector. A schedule
-    /// reads a slot only at the moment it assigns it, so changing a slot mid-run affects only the
-    /// steps that come later. Solj1 is the most used slot and often comes in bursts of three to
-    /// five.
-    /// </summary>
-    public GameObject Solj1;
-    public GameObject Solj2;
-    public GameObject Solj3;
-    public GameObject Znana;
-    /// <summary>
-    /// Jeep appears only a handful of times per schedule, while JeepFast recurs in most waves,
-    /// usually with a fixed pause on each side.
-    /// </summary>
-    public GameObject Jeep;
-    public GameObject JeepFast;
-
-    /// <summary>
-    /// Starts false by C# default and is set true only as the last statement of each schedule, in
-    /// the same frame as its final spawn. Nothing here resets it, so if a second schedule runs on
-    /// the same component, the flag is already true from its first frame.
-    /// </summary>
-    bool FinalWave;
-
 
     /// <summary>
     /// Level 16 schedule; it must be started as a coroutine, because calling an iterator method

@@ -13,7 +13,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.SceneManagement;
 using Fabric;
-using UnityEngine.Audio;
 
 public partial class waves : MonoBehaviour
 {
