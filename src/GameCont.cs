@@ -650,6 +650,6 @@ public class GameCont : MonoBehaviour
     public void ToHome()
     {
 
-        Application.LoadLevel("");
+        Application.LoadLevel("main");
     }
 }

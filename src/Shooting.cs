@@ -384,7 +384,7 @@ public class Shooting : MonoBehaviour {
 		void Reloader(){
 			StartCoroutine (HandShake ());
 
-			if (gameObject.name == "Graned(Clone)" || gameObject.name == "Rocket_M75" || gameObject.name == "Rocket_R200(Clone)" || gameObject.tag == "Rocket_Black(Clone)" || gameObject.tag == "Power") {
+			if (gameObject.name == "Graned(Clone)" || gameObject.name == "Rocket_M75" || gameObject.name == "Rocket_R200(Clone)" || gameObject.name == "Rocket_Black(Clone)" || gameObject.tag == "Power") {
 				UIControl.StartCoroutine ("RocketReload");
 				Fabric.EventManager.Instance.PostEvent ("M75/Lunch", gameObject);
 			}else if(gameObject.name == "GunPolt(Clone)" ||gameObject.name == "AkPolt(Clone)" ||gameObject.name == "Qhool_Bullet" || gameObject.name == "Gun500_Bullet") {

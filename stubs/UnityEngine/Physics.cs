@@ -1,6 +1,7 @@
 // Stand-in for Unity's 2D physics (UnityEngine is not rebuilt here), plain: boxes and circles
 // without rotation, bodies that fall and move, Enter/Stay/Exit messages for overlapping pairs,
-// and dynamic bodies pushed out of solid colliders that have no dynamic body.
+// and dynamic bodies pushed out of solid colliders that have no dynamic body (with plain
+// friction on a floor).
 using System;
 using System.Collections.Generic;
 
@@ -194,6 +195,8 @@ namespace UnityEngine
 			Vector2 n = push.normalized;
 			float into = body.velocity.x * n.x + body.velocity.y * n.y;
 			if (into < 0) body.velocity -= n * into;
+			// Resting on a floor: plain friction slows the sideways slide.
+			if (n.y > 0.7f) body.velocity = new Vector2(body.velocity.x * 0.8f, body.velocity.y);
 		}
 
 		// Whether a and b overlap, and how far a must move to leave b.
