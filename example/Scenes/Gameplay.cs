@@ -54,7 +54,7 @@ namespace Example
 				line.Add<definceLine>(d => { d.LineBoom2 = lineBoom; d.LineLight = light; });
 			}
 
-			var ui = Ui(out var uiControl, out var win, out var lose, out var menu, out var back, out var restart);
+			// GameCont starts first: it works out the reload times that UIControl reads in its Start.
 			var cont = Obj("ContBtn");
 			var game = cont.Add<GameCont>(g => {
 				g.GazaMan = soldier;
@@ -64,6 +64,7 @@ namespace Example
 				g.mute = Sprite("mute"); g.Unmute = Sprite("unmute");
 			});
 			Weapons(game);
+			var ui = Ui(out var uiControl, out var win, out var lose, out var menu, out var back, out var restart);
 			winLose.Add<WinLose>(w => {
 				w.BlackBack = back; w.win = win; w.lose = lose; w.menu = menu; w.Aim = aim; w.restartPtn = restart;
 			});

@@ -6,7 +6,7 @@ namespace Example
 {
 	public static partial class Scenes
 	{
-		static void Main()
+		static void MainMenu()
 		{
 			Obj("TheGameNeeds").Add<TheGameNeeds>();
 			Obj("1St").Add<DontDestroyOnLoad>();

@@ -8,7 +8,7 @@ namespace Example
 		{
 			switch (name)
 			{
-				case "main": Main(); return true;
+				case "main": MainMenu(); return true;
 				case "TheNewGameplay": TheNewGameplay(); return true;
 				default: return false;
 			}
