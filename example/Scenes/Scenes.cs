@@ -9,6 +9,12 @@ namespace Example
 			switch (name)
 			{
 				case "main": Main(); return true;
+				case "story": Story(); return true;
+				case "storyOnly": StoryOnly(); return true;
+				case "NewWepon": NewWepon(); return true;
+				case "UpgradeHelp": UpgradeHelp(); return true;
+				case "Winner": Winner(); return true;
+				case "About": About(); return true;
 				default: return false;
 			}
 		}
