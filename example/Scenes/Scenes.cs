@@ -9,6 +9,7 @@ namespace Example
 			switch (name)
 			{
 				case "main": Main(); return true;
+				case "Upgrades": Upgrades(); return true;
 				default: return false;
 			}
 		}
