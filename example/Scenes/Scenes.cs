@@ -16,6 +16,7 @@ namespace Example
 				case "UpgradeHelp": UpgradeHelp(); return true;
 				case "Winner": Winner(); return true;
 				case "About": About(); return true;
+				case "Upgrades": Upgrades(); return true;
 				default: return false;
 			}
 		}
