@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 using static Example.Kit;
 
@@ -11,11 +10,7 @@ namespace Example
 			Obj("TheGameNeeds").Add<TheGameNeeds>();
 			Obj("1St").Add<DontDestroyOnLoad>();
 			Obj("Backer").Add<Backer>();
-			var cam = MainCamera();
-			cam.Add<ScreenResizer>(s => s.SecrenSets = new List<ScreenResizer.SecrenSet> {
-				new ScreenResizer.SecrenSet { Name = "4:3", Rito = 0.5f, ScreenZoom = 6.5f, CameraYPos = 0.5f },
-				new ScreenResizer.SecrenSet { Name = "2:1", Rito = 0.75f, ScreenZoom = 5f, CameraYPos = 0f },
-			});
+			MenuCamera();
 
 			var canvas = Obj("Canvas").transform;
 			var home = Obj("Home").Add<Home>();
