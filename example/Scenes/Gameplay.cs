@@ -16,6 +16,7 @@ namespace Example
 			var rig = Obj("CamRig");
 			var cam = MainCamera(0, 0, 14);
 			cam.transform.SetParent(rig.transform);
+			cam.transform.localPosition = Vector3.zero;
 			cam.Add<CameraMovment>();
 			rig.Add<CamPos>(c => {
 				c.WidePos = new Vector3(3, -1, -10); c.WidSize = 14;
