@@ -21,6 +21,8 @@ namespace Fabric
 		public bool PostEvent(string eventName, EventAction action, GameObject parentGameObject)
 		{
 			Runtime.Output("sound: " + eventName + " " + action);
+			// An event with no name is none: nothing plays.
+			if (eventName == null) return false;
 			if (action == EventAction.PlaySound) playing[eventName] = EventAction.PlaySound;
 			else if (action == EventAction.StopSound) playing.Remove(eventName);
 			else if (action == EventAction.PauseSound && playing.ContainsKey(eventName)) playing[eventName] = EventAction.PauseSound;

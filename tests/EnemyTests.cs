@@ -1,0 +1,86 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	// Enemies: each level's waves, hits, blasts and deaths.
+	public class EnemyTests
+	{
+		// Soldiers, jeeps and tanks, and the flyers by their roots, which Moving takes along.
+		static GameObject[] Enemies() => new[] { "week", "tank", "Plan" }.SelectMany(GameObject.FindGameObjectsWithTag)
+			.Select(e => e.transform.parent == null ? e : e.transform.parent.gameObject).ToArray();
+
+		[Theory]
+		[InlineData(1, "soljer1")] [InlineData(2, "soljer1")] [InlineData(3, "soljer1")] [InlineData(4, "soljer1")]
+		[InlineData(5, "Znana2")] [InlineData(6, "Znana2")] [InlineData(7, "Znana2")] [InlineData(8, "Znana2")]
+		[InlineData(9, "Znana2")] [InlineData(10, "Znana2")] [InlineData(11, "soljer1")] [InlineData(12, "soljer1")]
+		[InlineData(13, "Jeep")] [InlineData(14, "Jeep")] [InlineData(15, "Znana2")] [InlineData(16, "Znana2")]
+		[InlineData(17, "Znana2")] [InlineData(18, "Znana2")] [InlineData(19, "soljer1")] [InlineData(20, "soljer1")]
+		[InlineData(21, "soljer1")] [InlineData(22, "soljer1")] [InlineData(23, "soljer1")] [InlineData(24, "soljer1")]
+		[InlineData(25, "helicopter")] [InlineData(26, "helicopter")] [InlineData(27, "helicopter")] [InlineData(28, "helicopter")]
+		[InlineData(29, "helicopter")] [InlineData(30, "helicopter")]
+		public void EachLevelsScheduleSendsItsFirstEnemyAtHalfASecond(int level, string first)
+		{
+			using var s = new Session($"int Level {System.Math.Min(level, 29)}\n").ToLevel(level);
+			s.Do("wait 0.3");
+			Assert.Empty(Enemies());
+			s.Do("wait 0.2");
+			var enemy = Enemies().Single(o => o.name.StartsWith(first + "(Clone)"));
+			Assert.InRange(enemy.transform.position.x, 27, 28);
+		}
+
+		static simpleLife Life(GameObject o) => o.GetComponent<simpleLife>();
+		static GameObject First(string tag) => GameObject.FindGameObjectsWithTag(tag).First();
+
+		[Fact]
+		public void FlyersBobAndGoAtTheirLevelsSpeed()
+		{
+			using var s = new Session("int Level 5\n").ToLevel();
+			s.Do("wait 2");
+			var drone = First("Plan");
+			var root = drone.transform.parent;
+			float x = root.position.x, y = drone.transform.position.y;
+			s.Do("wait 1");
+			Assert.InRange(x - root.position.x, 2.9f, 3.1f);
+			Assert.NotEqual(y, drone.transform.position.y);
+		}
+
+		[Fact]
+		public void GunShotsTakeTheirPowerFromASoldierAndAMissIsGoneAfterThreeSeconds()
+		{
+			using var s = new Session("int Level 3\n").ToLevel();
+			s.Do("wait 2");
+			var soldier = First("week");
+			float x = soldier.transform.position.x;
+			s.Do("wait 1");
+			Assert.InRange(soldier.transform.position.x, x - 1.6f, x - 1.4f);
+			Assert.Equal(-8.8f, soldier.transform.position.y, 2);
+			s.FireAt(soldier.transform.position + new Vector3(-1.5f, 0, 0)).Do("wait 1.2");
+			Assert.Equal(50, Life(soldier).life);
+			s.FireAt(soldier.transform.position + new Vector3(-1.5f, 0, 0)).Do("wait 1.2");
+			Assert.Contains("sound: Soljers/solj1/die PlaySound", s.Lines);
+			s.Do("wait 1.3");
+			Assert.False(soldier);
+
+			var shot = Session.Game.TheReadyWeapon;
+			s.FireAt(new Vector3(0, 10, 0)).Do("wait 2.9");
+			Assert.True(shot);
+			s.Do("wait 0.2");
+			Assert.False(shot);
+			Assert.False(Session.Game.TheReadyWeapon.lunched);
+		}
+
+		[Fact]
+		public void ABlastHurtsEachEnemyWithinItsRadiusByDistance()
+		{
+			using var s = new Session("int Level 20\nint RocketLevel 4\n").ToLevel();
+			s.Do("click TheRocketBtn", "wait 3");
+			var soldiers = GameObject.FindGameObjectsWithTag("week").OrderBy(o => o.transform.position.x).ToArray();
+			s.FireAt(soldiers[0].transform.position + new Vector3(-2.5f, -1.2f, 0)).Do("wait 1.5");
+			var lives = soldiers.Select(o => Life(o).life).ToArray();
+			Assert.All(lives, l => Assert.InRange(l, 0.01f, 99.9f));
+			Assert.True(lives[0] < lives[1] && lives[1] < lives[2]);
+		}
+	}
+}
