@@ -82,5 +82,99 @@ namespace Tests
 			Assert.All(lives, l => Assert.InRange(l, 0.01f, 99.9f));
 			Assert.True(lives[0] < lives[1] && lives[1] < lives[2]);
 		}
+
+		[Fact]
+		public void AHurtJeepLooksDamagedAndADeadOneBlowsUpShakingTheCamera()
+		{
+			using var s = new Session("int Level 13\n").ToLevel();
+			s.Do("wait 1");
+			var jeep = First("tank");
+			Life(jeep).life = 140;
+			s.Do("wait 0.1");
+			Assert.EndsWith("sprite jeep damaged", s.Shown("2"));
+			Assert.False(jeep.GetComponent<Renderer>().enabled);
+
+			Life(jeep).life = 0;
+			s.Do("wait 0.1");
+			Assert.False(jeep);
+			Assert.NotNull(s.Shown("JeepBoom(Clone)"));
+			Assert.Contains("sound: Jeep/Die PlaySound", s.Lines);
+			Assert.NotEqual(Vector3.zero, Camera.main.transform.localPosition);
+			s.Do("wait 0.8");
+			Assert.Null(s.Shown("JeepBoom(Clone)"));
+			Assert.Equal(Vector3.zero, Camera.main.transform.localPosition);
+		}
+
+		[Fact]
+		public void ADroneBurstsAndAHelicoptersWreckFallsAndCrashes()
+		{
+			using var s = new Session("int Level 25\n").ToLevel();
+			s.Do("wait 1");
+			Life(First("Plan")).life = 0;
+			s.Do("wait 0.1");
+			Assert.Null(GameObject.FindWithTag("Plan"));
+			Assert.Contains("sound: Holecapter/Fall PlaySound", s.Lines);
+			s.Do("wait 2");
+			Assert.Contains("sound: Holecapter/Fall StopSound", s.Lines);
+			Assert.Equal("sound: Jeep/Die PlaySound", s.Lines[s.Lines.IndexOf("sound: Holecapter/Fall StopSound") + 1]);
+
+			using var d = new Session("int Level 5\n").ToLevel();
+			d.Do("wait 1");
+			Life(First("Plan")).life = 0;
+			d.Do("wait 0.1");
+			Assert.NotNull(d.Shown("ZnanaBoom(Clone)"));
+			Assert.Contains("sound: Znana/Die PlaySound", d.Lines);
+		}
+
+		[Fact]
+		public void TwoOrMoreKillsByOneStrikeShowTheKillBadge()
+		{
+			using var s = new Session("int Level 3\nint HownNum 1\n").ToLevel();
+			s.Do("wait 9.5", "click HownBtn");
+			var soldiers = GameObject.FindGameObjectsWithTag("week").OrderBy(o => o.transform.position.x).ToArray();
+			s.FireAt(soldiers[2].transform.position + new Vector3(-3, 0, 0));
+			string badge = null;
+			for (int i = 0; i < 80 && badge == null; i++) badge = s.Do("wait 0.05").Shown("KillBadge(Clone)");
+			s.Do("wait 0.05");
+			Assert.Matches("sprite X[2-6]$", s.Shown("KillBadge(Clone)"));
+			s.Do("wait 1.6");
+			Assert.Null(s.Shown("KillBadge(Clone)"));
+		}
+
+		[Fact]
+		public void AnEnemyWithLifeSetsOffADefenceLine()
+		{
+			using var s = new Session("int Level 3\nint LineNum 1\n").ToLevel();
+			var light = GameObject.Find("LineLight").GetComponent<Renderer>();
+			Assert.False(light.enabled);
+			s.Do("wait 28");
+			var soldier = First("week");
+			bool flashed = false;
+			for (int i = 0; i < 90 && !flashed; i++) { s.Do("wait 0.05"); flashed = light.enabled; }
+			Assert.True(flashed);
+			s.Do("wait 0.5");
+			Assert.Equal(0, Life(soldier).life);
+			Assert.Equal(0, Session.Needs.LineDef);
+			Assert.NotNull(s.Shown("LineBoom(Clone)"));
+			Assert.Contains("sound: Hit/Rocket/Tank PlaySound", s.Lines);
+			s.Do("wait 3");
+			Assert.Null(GameObject.Find("LineDef1"));
+		}
+
+		[Fact]
+		public void GroundFireBurnsSoldiersForFiveSecondsAndGoesAfterTen()
+		{
+			using var s = new Session("int Level 3\nint RocketLevel 1\n").ToLevel();
+			s.Do("click TheRocketBtn", "wait 0.1", "press 700 250", "release", "wait 2");
+			Assert.NotNull(GameObject.FindWithTag("fire"));
+			var soldier = First("week");
+			s.Do("wait 4");
+			float burnt = Life(soldier).life;
+			Assert.True(burnt < 100);
+			s.Do("wait 2");
+			Assert.Equal(burnt, Life(soldier).life);
+			s.Do("wait 3");
+			Assert.Null(GameObject.FindWithTag("fire"));
+		}
 	}
 }
