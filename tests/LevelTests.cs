@@ -51,7 +51,7 @@ namespace Tests
 			s.Do("release");
 			Assert.True(gun.lunched);
 			Vector3 flight = gun.GetComponent<Rigidbody2D>().velocity;
-			Assert.True(Vector3.Dot(flight.normalized, (target - from).normalized) > 0.99f);
+			Assert.True((flight.normalized - (target - from).normalized).magnitude < 0.1f);
 
 			s.Do("wait 0.6");
 			Assert.Same(gun, Session.Game.TheReadyWeapon);

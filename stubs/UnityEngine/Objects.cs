@@ -36,7 +36,6 @@ namespace UnityEngine
 		public static void DestroyObject(Object obj, float t) => Runtime.ScheduleDestroy(obj, t);
 		public static void DontDestroyOnLoad(Object target) => Runtime.Keep(target);
 
-		public static T Instantiate<T>(T original) where T : Object => Runtime.Instantiate(original, null, null);
 		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Runtime.Instantiate(original, position, rotation);
 	}
 
@@ -48,7 +47,6 @@ namespace UnityEngine
 		public string tag = "Untagged";
 		public Transform transform { get; internal set; }
 
-		public GameObject() : this("New Game Object") { }
 		public GameObject(string name) : this(name, true) { }
 		internal GameObject(string name, bool register)
 		{
@@ -221,8 +219,6 @@ namespace UnityEngine
 			p.children.Add(this);
 		}
 
-		public int childCount => children.Count;
-		public Transform GetChild(int index) => children[index];
 		public IEnumerator GetEnumerator() => new List<Transform>(children).GetEnumerator();
 
 		Vector3 lossyScale => parentTransform == null ? localScale : Vector3.Scale(parentTransform.lossyScale, localScale);
@@ -256,6 +252,5 @@ namespace UnityEngine
 		public void Translate(Vector3 translation) => position += rotation * translation;
 
 		public void LookAt(Vector3 worldPosition, Vector3 worldUp) => rotation = Quaternion.LookRotation(worldPosition - position, worldUp);
-		public void LookAt(Vector3 worldPosition) => LookAt(worldPosition, Vector3.up);
 	}
 }

@@ -104,7 +104,6 @@ namespace UnityEngine
 	{
 		public Collider2D collider;
 		public GameObject gameObject => collider.gameObject;
-		public Rigidbody2D rigidbody => collider.attachedRigidbody;
 	}
 
 	public struct RaycastHit2D

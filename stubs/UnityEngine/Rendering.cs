@@ -18,7 +18,7 @@ namespace UnityEngine
 		public string sortingLayerName = "Default";
 		public int sortingOrder;
 		Material mat;
-		public Material material { get => mat ??= new Material(); set => mat = value; }
+		public Material material => mat ??= new Material();
 		internal override void AfterClone() { if (mat != null) mat = new Material { color = mat.color }; }
 	}
 

@@ -285,7 +285,7 @@ namespace UnityEngine
 			foreach (var child in go.transform.children) MarkDestroyed(child.gameObject);
 		}
 
-		internal static T Instantiate<T>(T original, Vector3? position, Quaternion? rotation) where T : Object
+		internal static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
 		{
 			GameObject src = original is Component oc ? oc.gameObject : original as GameObject;
 			if (!Object.Alive(src)) throw new ArgumentException("The Object you want to instantiate is null.");
@@ -293,8 +293,8 @@ namespace UnityEngine
 			var copies = new List<Component>();
 			GameObject copy = CopyTree(src, map, copies);
 			copy.name = src.name + "(Clone)";
-			copy.transform.localPosition = position ?? src.transform.position;
-			copy.transform.localRotation = rotation ?? src.transform.rotation;
+			copy.transform.localPosition = position;
+			copy.transform.localRotation = rotation;
 			foreach (var c in copies) Remap(c, map);
 			foreach (var c in copies) c.AfterClone();
 			Activated(copy);

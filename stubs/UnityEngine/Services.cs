@@ -87,10 +87,7 @@ namespace UnityEngine
 			File.WriteAllLines(file, lines);
 		}
 
-		public static int GetInt(string key) => GetInt(key, 0);
-		public static int GetInt(string key, int defaultValue) => values.TryGetValue(key, out var v) && v is int i ? i : defaultValue;
-		public static float GetFloat(string key) => GetFloat(key, 0);
-		public static float GetFloat(string key, float defaultValue) => values.TryGetValue(key, out var v) && v is float f ? f : defaultValue;
+		public static int GetInt(string key) => values.TryGetValue(key, out var v) && v is int i ? i : 0;
 		public static void SetInt(string key, int value) { values[key] = value; Save(); }
 		public static void SetFloat(string key, float value) { values[key] = value; Save(); }
 		public static void DeleteAll() { values.Clear(); Save(); }
