@@ -38,7 +38,7 @@ namespace UnityEngine
 	{
 		public static string loadedLevelName => Runtime.loadedLevel;
 		public static void LoadLevel(string name) => Runtime.RequestLoad(name);
-		public static void Quit() { Runtime.QuitRequested = true; Runtime.Output("quit"); }
+		public static void Quit() => Runtime.QuitRequested = true;
 		public static void OpenURL(string url) => Runtime.Output("url: " + url);
 	}
 
