@@ -6,14 +6,8 @@ namespace Tests
 {
 	public class UpgradeShopTests
 	{
-		// Play at a saved Level of 3 or more goes through story (another issue's scene) to the shop.
-		static Session Shop(string prefs, params string[] first)
-		{
-			var s = new Session(prefs).Do(first).Do("click Play");
-			Runtime.LoadScene("Upgrades");
-			Runtime.Step();
-			return s;
-		}
+		// Play at a saved Level of 3 or more, then escape in the story, opens the shop.
+		static Session Shop(string prefs) => new Session(prefs).Do("click Play", "wait 0.1", "key escape", "wait 0.1");
 
 		static void Shows(Session s, string name, string what) => Assert.EndsWith(what, s.Shown(name));
 
@@ -40,7 +34,10 @@ namespace Tests
 		[Fact]
 		public void ASaveDeletedBeforePlayShowsLevelAndGunOne()
 		{
-			using var s = Shop("int Level 3\nint ExPoints 500\nint GunLevel 3\n", "click Settings", "click Delete");
+			// No menu path reaches the shop with Level 0 saved, so the shop is opened right after Delete.
+			using var s = new Session("int Level 3\nint ExPoints 500\nint GunLevel 3\n").Do("click Settings", "click Delete", "click Play");
+			Runtime.LoadScene("Upgrades");
+			Runtime.Step();
 			Shows(s, "Level", "\"LEVEL 1\"");
 			Shows(s, "Points", "\"XP : 0\"");
 			Shows(s, "GunsSelect", "image gun");
