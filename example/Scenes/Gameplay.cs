@@ -65,7 +65,7 @@ namespace Example
 				g.mute = Sprite("mute"); g.Unmute = Sprite("unmute");
 			});
 			Weapons(game);
-			var ui = Ui(out var uiControl, out var win, out var lose, out var menu, out var back, out var restart);
+			var ui = Ui(game, out var uiControl, out var win, out var lose, out var menu, out var back, out var restart);
 			winLose.Add<WinLose>(w => {
 				w.BlackBack = back; w.win = win; w.lose = lose; w.menu = menu; w.Aim = aim; w.restartPtn = restart;
 			});
@@ -250,7 +250,7 @@ namespace Example
 			return e;
 		}
 
-		static Transform Ui(out UIControl control, out GameObject win, out GameObject lose, out GameObject menu, out GameObject back, out GameObject restart)
+		static Transform Ui(GameCont game, out UIControl control, out GameObject win, out GameObject lose, out GameObject menu, out GameObject back, out GameObject restart)
 		{
 			var canvas = Obj("Canvas").transform;
 			var panel = Obj("UIPanel", 0, 0, canvas);
@@ -289,7 +289,7 @@ namespace Example
 				u.PuasePtn = pause; u.PlayPtn = Sprite("play"); u.PuasePtn2 = Sprite("pause");
 				u.ThePuaseMenu = pauseMenu; u.Nums = nums;
 			});
-			restart = Obj("EndRestart", 0, -3, menu.transform);
+			restart = Button("Restart", 0, -3, menu.transform, "restart", game.Reload);
 			return canvas;
 		}
 
@@ -315,10 +315,6 @@ namespace Example
 
 			var menu = GameObject.Find("EndMenu").transform;
 			Button("Next", 4, -3, menu, "next", game.toUpgrade);
-			var restart = GameObject.Find("EndRestart");
-			restart.name = "Restart";
-			restart.Image("restart");
-			restart.Add<Button>().onClick.AddListener(game.Reload);
 
 			pauseMenu.gameObject.SetActive(false);
 			foreach (var n in new[] { "BlackBack", "UWin", "ULose", "EndMenu" }) GameObject.Find(n).SetActive(false);
