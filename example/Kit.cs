@@ -29,12 +29,6 @@ namespace Example
 			return go;
 		}
 
-		public static GameObject Inactive(this GameObject go)
-		{
-			go.SetActive(false);
-			return go;
-		}
-
 		public static Sprite Sprite(string name) => new Sprite(name);
 
 		public static SpriteRenderer Shown(this GameObject go, string sprite, bool enabled = true) =>
