@@ -488,6 +488,7 @@ public class GameCont : MonoBehaviour
     }
     public void GunE()
     {
+        AmingOfTheHead.StopTheHead = false;
         if (ArmWithGun)
         {
             ArmWithGun.GetComponent<Renderer>().enabled = true;

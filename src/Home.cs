@@ -107,7 +107,7 @@ public bool DeleteAll;
 
 		}
 		
-		else if (Level>=2 && Level<30)
+		else if (Level>=2 && (Level<30 || PlayerPrefs.GetInt ("Winner")!=2))
 		{
 			
 			Destroy(TheGameNeeds.gameObject);

@@ -424,7 +424,7 @@ public class Shooting : MonoBehaviour {
 				AudioManger.TheEventName = "Hit/Gun/Sand";
 			}
 			
-		}else if(gameObject.name == "Graned(Clone)" ||gameObject.name == "Rocket_M75"||  gameObject.name == "Rocket_R200(Clone)" ||gameObject.name == "Cornet(Clone)" || gameObject.name == "Rpg(Clone)" ||gameObject.tag == "Power" ||gameObject.name == "Death(Clone)")
+		}else if(gameObject.name == "Graned(Clone)" ||gameObject.name == "Rocket_M75"||  gameObject.name == "Rocket_R200(Clone)" || gameObject.name == "Rocket_Black(Clone)" ||gameObject.name == "Cornet(Clone)" || gameObject.name == "Rpg(Clone)" ||gameObject.tag == "Power" ||gameObject.name == "Death(Clone)")
 		{
 			Fabric.EventManager.Instance.PostEvent ("M75/Lunch", Fabric.EventAction.StopSound, gameObject);
 			Fabric.EventManager.Instance.PostEvent ("Rpg/Lunch", Fabric.EventAction.StopSound, gameObject);

@@ -22,7 +22,7 @@ namespace Tests
 		[InlineData(29, "helicopter")] [InlineData(30, "helicopter")]
 		public void EachLevelsScheduleSendsItsFirstEnemyAtHalfASecond(int level, string first)
 		{
-			using var s = new Session($"int Level {System.Math.Min(level, 29)}\n").ToLevel(level);
+			using var s = new Session($"int Level {level}\n").ToLevel();
 			s.Do("wait 0.3");
 			Assert.Empty(Enemies());
 			s.Do("wait 0.2");

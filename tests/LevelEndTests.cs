@@ -37,14 +37,21 @@ namespace Tests
 		}
 
 		[Fact]
-		public void WinningLevelThirtySavesTheWinnerAndGoesToTheWinnersScene()
+		public void WinningLevelTwentyNineGoesToTheWinnersSceneAndPlayThenLeadsToLevelThirty()
 		{
-			using var s = new Session("int Level 29\nint ExPoints 100\n").ToLevel(30);
+			using var s = new Session("int Level 29\nint ExPoints 100\n").ToLevel();
+			s.Do("key w", "wait 2.6", "click Next");
+			Assert.Equal("Winner", s.Scene);
+			Assert.Equal(30, Session.Saved("Level"));
+			int xp = Session.Saved("ExPoints");
+
+			s.Start().ToLevel();
+			Assert.Equal(30, Session.Needs.Level);
 			s.Do("key w", "wait 2.6");
 			Assert.EndsWith("text \"00\"", s.Shown("NewXp"));
 			Assert.Equal(2, Session.Saved("Winner"));
 			Assert.Equal(30, Session.Saved("Level"));
-			Assert.Equal(100, Session.Saved("ExPoints"));
+			Assert.Equal(xp, Session.Saved("ExPoints"));
 			s.Do("click Next");
 			Assert.Equal("Winner", s.Scene);
 		}

@@ -84,6 +84,27 @@ namespace Tests
 		}
 
 		[Fact]
+		public void BackToThePistolAfterARocketTheHeadAimsAgain()
+		{
+			using var s = new Session("int Level 3\nint RocketLevel 1\n").ToLevel();
+			s.Do("click TheRocketBtn", "click TheGunBtn");
+			Assert.Equal("GunPolt(Clone)", Session.Game.TheReadyWeapon.name);
+			var head = GameObject.Find("Head").transform;
+			float before = head.localEulerAngles.z;
+			s.Do("press " + Session.Pixel(new Vector3(0, -9, 0)), "move " + Session.Pixel(new Vector3(0, 5, 0)));
+			Assert.NotEqual(before, head.localEulerAngles.z);
+		}
+
+		[Fact]
+		public void ABlackRocketsHitStopsItsFlightSoundAndPostsItsOwn()
+		{
+			using var s = new Session("int Level 3\nint RocketLevel 4\n").ToLevel();
+			s.Do("click TheRocketBtn").FireAt(new Vector3(0, -10, 0)).Do("wait 1");
+			Assert.Contains("sound: M75/Lunch StopSound", s.Lines);
+			Assert.Contains("sound: Hit/Rocket/Sand PlaySound", s.Lines);
+		}
+
+		[Fact]
 		public void AbabelAndHownSpendTheirCounts()
 		{
 			using var s = new Session("int Level 3\nint AbabelNum 1\nint HownNum 1\n").ToLevel();

@@ -63,6 +63,14 @@ namespace Tests
 		}
 
 		[Fact]
+		public void PlayDoesNothingOnceTheGameIsWon()
+		{
+			using var s = new Session("int Level 30\nint Winner 2\n");
+			s.Do("click Play", "wait 0.1");
+			Assert.Equal("main", s.Scene);
+		}
+
+		[Fact]
 		public void StoryAboutAndFacebookLeaveTheMenu()
 		{
 			using var s = new Session();

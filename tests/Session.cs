@@ -55,13 +55,11 @@ namespace Tests
 
 		// From main to the level as a player goes with the saved Level: Play, then at 1 the story
 		// and the new weapon by themselves, at 2 escape to the help and a tap to the shop, above 2
-		// escape to the shop; then the shop's Play. The menu plays no level past 29, so level 30 is
-		// saved while the story runs, as a prefs file written by hand would have it.
-		public Session ToLevel(int thirty = 0)
+		// escape to the shop; then the shop's Play.
+		public Session ToLevel()
 		{
 			int level = Saved("Level");
 			Do("click Play", "wait 0.1");
-			if (thirty == 30) PlayerPrefs.SetInt("Level", 30);
 			if (level <= 1) Do("wait 19.5", "wait 8.1");
 			else
 			{
