@@ -25,6 +25,7 @@ namespace Example
 			var words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
 			if (words.Length == 0) return !Quit;
 			var ci = CultureInfo.InvariantCulture;
+			int loads = Runtime.Loads;
 			try
 			{
 				switch (words[0])
@@ -44,6 +45,8 @@ namespace Example
 			{
 				Runtime.Output("bad command: " + line.Trim());
 			}
+			// Unity shows a new scene only after its first frame.
+			if (Runtime.Loads != loads && !Quit) Runtime.Step();
 			return !Quit;
 		}
 	}

@@ -43,6 +43,8 @@ namespace Tests
 			using var s = new Session("int Level 3\n").ToLevel();
 			var gun = Session.Game.TheReadyWeapon;
 			var head = GameObject.Find("Head").transform;
+			var arm = GameObject.Find("ArmWithGun").transform;
+			Vector3 rest = arm.localPosition;
 			float before = head.eulerAngles.z;
 			var target = new Vector3(0, 5, 0);
 			s.Do("press " + Session.Pixel(new Vector3(0, -9, 0)), "move " + Session.Pixel(target));
@@ -54,6 +56,7 @@ namespace Tests
 			Assert.True((flight.normalized - (target - from).normalized).magnitude < 0.1f);
 
 			s.Do("wait 0.6");
+			Assert.Equal(rest, arm.localPosition);
 			Assert.Same(gun, Session.Game.TheReadyWeapon);
 			s.Do("wait 0.15");
 			var next = Session.Game.TheReadyWeapon;
@@ -117,7 +120,9 @@ namespace Tests
 			s.Do("click HownBtn");
 			Assert.NotNull(s.Shown("PowerDot"));
 			Assert.Null(s.Shown("aimDot"));
-			s.FireAt(new Vector3(5, 0, 0));
+			s.Do("press " + Session.Pixel(new Vector3(5, 0, 0)));
+			Assert.InRange(GameObject.Find("PowerDot").transform.position.x, 4.8f, 5.2f);
+			s.Do("release");
 			var hown = GameObject.Find("Hown(Clone)").transform.position;
 			Assert.InRange(hown.x, 4.8f, 5.2f);
 			Assert.InRange(hown.y, 11, 12);

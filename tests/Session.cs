@@ -60,7 +60,7 @@ namespace Tests
 		{
 			int level = Saved("Level");
 			Do("click Play", "wait 0.1");
-			if (level <= 1) Do("wait 19.5", "wait 8.1");
+			if (level <= 1) Do("wait 19.5", "wait 8.05");
 			else
 			{
 				Do("key escape", "wait 0.1");

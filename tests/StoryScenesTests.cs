@@ -19,7 +19,7 @@ namespace Tests
 		public void StoryAtLevelOneHidesSkipAndMovesOnToTheNewWeapon()
 		{
 			using var s = new Session();
-			s.Do("click Play", "wait 0.1");
+			s.Do("click Play");
 			Assert.Null(s.Shown("Skip"));
 			s.Do(TapStory, "release", "wait 19.3");
 			Assert.Equal("story", s.Scene);
@@ -55,7 +55,7 @@ namespace Tests
 		public void NewWeaponAtRocketLevelZeroShowsTheGunAndMovesOnAtEight()
 		{
 			using var s = new Session();
-			s.Do("click Play", "wait 19.6");
+			s.Do("click Play", "wait 19.55");
 			Assert.EndsWith("sprite gun tutorial", s.Shown("GunTut"));
 			Assert.Null(s.Shown("RockTut"));
 			s.Do("wait 5.2", TapNext, "release");
@@ -63,7 +63,7 @@ namespace Tests
 			s.Do("wait 0.2", TapNext, "release");
 			Assert.Equal("TheNewGameplay", s.Scene);
 
-			s.Start().Do("click Play", "wait 19.6", "wait 7.9");
+			s.Start().Do("click Play", "wait 19.55", "wait 7.9");
 			Assert.Equal("NewWepon", s.Scene);
 			s.Do("wait 0.2");
 			Assert.Equal("TheNewGameplay", s.Scene);
@@ -75,7 +75,7 @@ namespace Tests
 			using var s = new Session();
 			s.Do("click Play");
 			GameObject.Find("TheGameNeeds").GetComponent<TheGameNeeds>().RocketLevel = 1;
-			s.Do("wait 19.6");
+			s.Do("wait 19.55");
 			Assert.EndsWith("sprite rocket tutorial", s.Shown("RockTut"));
 			Assert.Null(s.Shown("GunTut"));
 			s.Do("wait 9.4", TapNext, "release");

@@ -32,7 +32,7 @@ namespace Example
 			var dot = Obj("aimDot", 0, 0, aim.transform);
 			dot.Shown("aim dot");
 			var aimDot = dot.Add<AimDot>();
-			Obj("PowerDot", 0, 0, aim.transform).Shown("power dot");
+			Obj("PowerDot", 0, 0, dot.transform).Shown("power dot");
 			var shootAim = Obj("ShootAim", 0, 0, aim.transform).Add<TheShootAim>();
 
 			var blast = Obj("MassExplosion");
@@ -88,6 +88,9 @@ namespace Example
 				"CornetLuncherBas", "ArmWithGun", "ArmWithAk", "ArmWithGraned", "M75Luncher", "HownLuncher", "Calling", "500_Gun",
 				"DeathLuncherBas", "DeathLuncher" })
 				Obj(part, -19.6f, -4.4f, head.transform).Shown(part, false);
+			// The arm and the front hand start at the rest spots that Shooting.HandShake puts them back to.
+			GameObject.Find("ArmWithGun").transform.localPosition = new Vector3(-0.37f, 0.56f, 0);
+			GameObject.Find("FrontHand").transform.localPosition = new Vector3(-0.405f, 0.575f, 0);
 			foreach (var legs in new[] { "Legs", "Legs2", "Legs3" })
 				Obj(legs, -20.18f, -5.06f, t).Shown(legs.ToLower());
 			foreach (var pos in new[] { "TheGunPos", "TheAkPos", "TheQhoolPos", "The500Pos", "RockPos", "CornetPos", "M75LuncherPos" })

@@ -1,7 +1,7 @@
 // Stand-in for Unity's 2D physics (UnityEngine is not rebuilt here), plain: boxes and circles
 // without rotation, bodies that fall and move, Enter/Stay/Exit messages for overlapping pairs,
-// and dynamic bodies pushed out of solid colliders that have no dynamic body (with plain
-// friction on a floor).
+// dynamic bodies pushed out of solid colliders that have no dynamic body (with plain friction on
+// a floor), and two dynamic bodies that meet pushed apart by their masses.
 using System;
 using System.Collections.Generic;
 
@@ -161,6 +161,7 @@ namespace UnityEngine
 						bool da = ra != null && ra.Dynamic, db = rb != null && rb.Dynamic;
 						if (da && !db) PushOut(ra, push);
 						else if (db && !da) PushOut(rb, -push);
+						else if (da && db) PushApart(ra, rb, push);
 					}
 					var key = (a, b);
 					now.Add(key);
@@ -196,6 +197,21 @@ namespace UnityEngine
 			if (into < 0) body.velocity -= n * into;
 			// Resting on a floor: plain friction slows the sideways slide.
 			if (n.y > 0.7f) body.velocity = new Vector2(body.velocity.x * 0.8f, body.velocity.y);
+		}
+
+		// Two dynamic bodies: each moves its share of the push, the lighter the more, and both lose
+		// their closing speed along it, keeping their momentum.
+		static void PushApart(Rigidbody2D a, Rigidbody2D b, Vector2 push)
+		{
+			float share = b.mass / (a.mass + b.mass);
+			a.transform.position += (Vector3)(push * share);
+			b.transform.position -= (Vector3)(push * (1 - share));
+			Vector2 n = push.normalized;
+			Vector2 rel = a.velocity - b.velocity;
+			float closing = rel.x * n.x + rel.y * n.y;
+			if (closing >= 0) return;
+			a.velocity -= n * (closing * share);
+			b.velocity += n * (closing * (1 - share));
 		}
 
 		// Whether a and b overlap, and how far a must move to leave b.

@@ -31,6 +31,8 @@ namespace UnityEngine
 		internal static int frame;
 		internal static string loadedLevel = "";
 		public static bool QuitRequested { get; internal set; }
+		// How many scenes have been loaded since the start.
+		public static int Loads { get; private set; }
 		public static int ScreenWidth { get; private set; } = 1280;
 		public static int ScreenHeight { get; private set; } = 720;
 
@@ -199,6 +201,7 @@ namespace UnityEngine
 				if (go.transform.parent == null && !kept.Contains(go)) DestroyNow(go);
 			destroys.RemoveAll(d => !Object.Alive(d.obj));
 			loadedLevel = name;
+			Loads++;
 			Output("scene: " + name);
 			building = true;
 			bool built;
