@@ -77,7 +77,7 @@ namespace Tests
 			using var s = new Session("int Level 20\nint RocketLevel 4\n").ToLevel();
 			s.Do("click TheRocketBtn", "wait 3");
 			var soldiers = GameObject.FindGameObjectsWithTag("week").OrderBy(o => o.transform.position.x).ToArray();
-			s.FireAt(soldiers[0].transform.position + new Vector3(-1.5f, -1.2f, 0)).Do("wait 1.5");
+			s.FireAt(soldiers[0].transform.position + new Vector3(-2.5f, -1.2f, 0)).Do("wait 1.5");
 			var lives = soldiers.Select(o => Life(o).life).ToArray();
 			Assert.All(lives, l => Assert.InRange(l, 0.01f, 99.9f));
 			Assert.True(lives[0] < lives[1] && lives[1] < lives[2]);
@@ -87,7 +87,7 @@ namespace Tests
 		public void ARocketIntoAGroupStopsAtTheFirstBodyAndBlowsUpOnce()
 		{
 			using var s = new Session("int Level 21\nint RocketLevel 4\nint RocketReloadLevel 3\n").ToLevel();
-			s.Do("click TheRocketBtn", "wait 2.2", "press 1181 159", "release", "wait 1.2");
+			s.Do("click TheRocketBtn", "wait 2.2", "press 1181 159", "release", "wait 1.6");
 			Assert.Single(s.Look(), l => l.StartsWith("RocketBoom(Clone)"));
 		}
 
@@ -117,10 +117,10 @@ namespace Tests
 		public void ADroneBurstsAndAHelicoptersWreckFallsAndCrashes()
 		{
 			using var s = new Session("int Level 25\n").ToLevel();
-			s.Do("wait 8");
-			Life(GameObject.Find("helicopterBody")).life = 0;
+			s.Do("wait 1");
+			Life(First("Plan")).life = 0;
 			s.Do("wait 0.1");
-			Assert.Null(GameObject.Find("helicopterBody"));
+			Assert.Null(GameObject.FindWithTag("Plan"));
 			Assert.Contains("sound: Holecapter/Fall PlaySound", s.Lines);
 			s.Do("wait 2");
 			Assert.Contains("sound: Holecapter/Fall StopSound", s.Lines);

@@ -195,14 +195,19 @@ namespace Example
 			return h;
 		}
 
+		// The enemies' layer: the nine enemies that waves sends and the helicopter's wreck pass through each other.
+		const int Enemies = 8;
+
 		// The nine enemies that waves sends, and their deaths.
 		static void Waves()
 		{
+			Physics2D.IgnoreLayerCollision(Enemies, Enemies);
 			var dust = Effect("SoljDie");
 			var jeepBoom = Effect("JeepBoom", "Jeep/Die", 0.4f);
 			var tankBoom = Effect("TankBoom", "Tank/Die", 0.6f);
 			var burst = Effect("ZnanaBoom", "Znana/Die");
 			var wreck = Runtime.Prefab("helicopterDie");
+			wreck.layer = Enemies;
 			wreck.Shown("helicopter wreck");
 			wreck.Add<Rigidbody2D>(r => r.mass = 3);
 			wreck.Box(3, 1.5f);
@@ -227,6 +232,7 @@ namespace Example
 		{
 			bool machine = tag == "tank";
 			var e = Runtime.Prefab(name).Tagged(tag);
+			e.layer = Enemies;
 			e.Shown(name.ToLower());
 			e.Add<Rigidbody2D>(r => { r.mass = mass; r.gravityScale = machine ? 5 : 1; });
 			if (machine) e.Box(3, 2); else e.Box(1.2f, 2.4f);
@@ -243,6 +249,7 @@ namespace Example
 			var e = Runtime.Prefab(name);
 			e.Add<Moving>(m => m.Movingspeed = speed);
 			var body = Obj(bodyName, 0, 0, e.transform).Tagged("Plan");
+			body.layer = Enemies;
 			body.Shown(bodyName.ToLower());
 			var down = Obj(bodyName + "Down", 0, 0, body.transform);
 			down.Shown(bodyName.ToLower() + " down", false);

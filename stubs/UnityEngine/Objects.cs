@@ -45,6 +45,7 @@ namespace UnityEngine
 		internal bool activeSelf = true;
 		internal bool isPrefab;
 		public string tag = "Untagged";
+		public int layer;
 		public Transform transform { get; internal set; }
 
 		public GameObject(string name) : this(name, true) { }

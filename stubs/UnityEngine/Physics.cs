@@ -1,7 +1,8 @@
 // Stand-in for Unity's 2D physics (UnityEngine is not rebuilt here), plain: boxes and circles
 // without rotation, bodies that fall and move, Enter/Stay/Exit messages for overlapping pairs,
 // dynamic bodies pushed out of solid colliders that have no dynamic body (with plain friction on
-// a floor), and two dynamic bodies that meet pushed apart by their masses.
+// a floor), and two dynamic bodies that meet pushed apart by their masses. Colliders on layers set
+// to ignore each other (IgnoreLayerCollision) neither touch nor get messages.
 using System;
 using System.Collections.Generic;
 
@@ -119,6 +120,13 @@ namespace UnityEngine
 	{
 		public const float Gravity = -9.81f;
 		static HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
+		static readonly HashSet<(int, int)> ignored = new HashSet<(int, int)>();
+
+		public static void IgnoreLayerCollision(int layer1, int layer2, bool ignore = true)
+		{
+			if (ignore) { ignored.Add((layer1, layer2)); ignored.Add((layer2, layer1)); }
+			else { ignored.Remove((layer1, layer2)); ignored.Remove((layer2, layer1)); }
+		}
 
 		internal static void Reset() => touching = new HashSet<(Collider2D, Collider2D)>();
 
@@ -154,6 +162,7 @@ namespace UnityEngine
 					Rigidbody2D ra = a.attachedRigidbody, rb = b.attachedRigidbody;
 					if (ra == null && rb == null) continue;
 					if (ReferenceEquals(ra, rb)) continue;
+					if (ignored.Contains((a.gameObject.layer, b.gameObject.layer))) continue;
 					if (!Overlap(a, b, out Vector2 push)) continue;
 					bool trigger = a.isTrigger || b.isTrigger;
 					if (!trigger)

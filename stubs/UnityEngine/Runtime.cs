@@ -306,7 +306,7 @@ namespace UnityEngine
 
 		static GameObject CopyTree(GameObject src, Dictionary<Object, Object> map, List<Component> copies)
 		{
-			var go = new GameObject(src.name, true) { tag = src.tag, activeSelf = src.activeSelf };
+			var go = new GameObject(src.name, true) { tag = src.tag, layer = src.layer, activeSelf = src.activeSelf };
 			map[src] = go;
 			map[src.transform] = go.transform;
 			go.transform.localPosition = src.transform.localPosition;
