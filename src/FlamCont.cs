@@ -24,7 +24,6 @@ bool Seted;
 			            if (Seted==false) {
 				fire.GetComponent<Renderer>().sortingLayerName="ForGround";
 				fire.GetComponent<Renderer>().sortingOrder=-3;
-					Seted=true;
 				    }
 
 			if (SetOnFire)
@@ -32,6 +31,7 @@ bool Seted;
 			else
 				     fire.emit=false;
 		}
+		Seted=true;
 
 	}
 

@@ -67,7 +67,7 @@ public bool DeleteAll;
 		{
 			DestroyObject (ChoiceEffect);
 		}
-		Destroy(TheGameNeeds.gameObject);
+		if (TheGameNeeds) Destroy(TheGameNeeds.gameObject);
 		Application.LoadLevel ("storyOnly");
 	}
 
@@ -87,6 +87,8 @@ public bool DeleteAll;
 			
 		if (Level<=1)
 		{
+			if (TheGameNeeds)
+			{
 			TheGameNeeds.Level=1;
 			TheGameNeeds.ExPoints=0;
 			TheGameNeeds.GunLevel=1;
@@ -98,6 +100,7 @@ public bool DeleteAll;
 			TheGameNeeds.AbabelNum=0;
 			TheGameNeeds.HownNum=0;
 			TheGameNeeds.LineDef=0;
+			}
 
 
 
@@ -110,7 +113,7 @@ public bool DeleteAll;
 		else if (Level>=2 && (Level<30 || PlayerPrefs.GetInt ("Winner")!=2))
 		{
 			
-			Destroy(TheGameNeeds.gameObject);
+			if (TheGameNeeds) Destroy(TheGameNeeds.gameObject);
 			Application.LoadLevel("story");
 		}
 		
@@ -146,7 +149,7 @@ public bool DeleteAll;
 
 	public void ToAbout()
 	{
-		Destroy(TheGameNeeds.gameObject);
+		if (TheGameNeeds) Destroy(TheGameNeeds.gameObject);
 		Application.LoadLevel ("About");
 	}
 

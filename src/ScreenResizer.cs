@@ -36,7 +36,7 @@ public class ScreenResizer : MonoBehaviour {
 
             // Fraction of the way from the first entry's Rito to the last's. For example, Rito 0.5
             // and 0.75 with a 0.5625 screen gives 0.25, and Mathf.Lerp clamps the result to 0..1.
-            MainR = Mathf.Abs((Rto - SecrenSets[MinIndex].Rito) / (SecrenSets[MaxIndex].Rito - SecrenSets[MinIndex].Rito));
+            MainR = (Rto - SecrenSets[MinIndex].Rito) / (SecrenSets[MaxIndex].Rito - SecrenSets[MinIndex].Rito);
 			print("Set1 " + MinIndex + " Set2 " + MaxIndex );
 			print("LerpPos " + MainR );
 

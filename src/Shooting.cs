@@ -376,6 +376,7 @@ public class Shooting : MonoBehaviour {
 				HitSound ();
 				StartCoroutine (BoomBoom ());
 				hitted = true;
+				ItsUsed = true;
 			
 		}
 	}
@@ -589,7 +590,7 @@ public class Shooting : MonoBehaviour {
 		PosOfShoot = new Vector2(PosOfShootV3.x,PosOfShootV3.y);
 		
 		
-		Quaternion TheRotation = Quaternion.Euler(0,0,UnityEngine.Random.Range(-30,.3f));
+		Quaternion TheRotation = Quaternion.Euler(0,0,UnityEngine.Random.Range(-30,30f));
 		
 		if(TheBoomPos)
 		{
@@ -640,7 +641,7 @@ public class Shooting : MonoBehaviour {
 			foreach(RaycastHit2D Ray in hit)
 			{
 				
-				if (Ray.collider != null &&  Ray.collider.name.Contains(hitCollider.name))
+				if (Ray.collider != null &&  Ray.collider == hitCollider)
 				{
 					
 					float dis;
@@ -659,7 +660,7 @@ public class Shooting : MonoBehaviour {
 					}
 					
 					
-					if(simpleLife && thatHetted && gameObject.name != "GunPolt(Clone)" && gameObject.name != "AkPolt(Clone)" && gameObject.name != "Qhool_Bullet" && gameObject.name != "Gun500_Bullet" && Ray.collider.name != thatHetted.name)
+					if(simpleLife && thatHetted && gameObject.name != "GunPolt(Clone)" && gameObject.name != "AkPolt(Clone)" && gameObject.name != "Qhool_Bullet" && gameObject.name != "Gun500_Bullet" && Ray.collider.gameObject != thatHetted)
 					{
 						if(simpleLife.gameObject.tag == "week" )
 						{

@@ -249,7 +249,7 @@ public class TheGameNeeds : MonoBehaviour
 
 		ExPointsPls ();
 
-		float timeReal = Time.realtimeSinceStartup;
+		float timeReal = Time.timeSinceLevelLoad;
 		timeReal -= 10;
 		if(timeReal < 0){
 			timeReal = 0;

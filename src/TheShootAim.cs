@@ -79,7 +79,8 @@ public class TheShootAim : MonoBehaviour
 			if (HownPowerForce) {
 				if (!weapon) {
 					weapon = GameObject.FindWithTag ("weapon");
-				} else if (weapon != null) {
+				}
+				if (weapon != null) {
 					Shooting2 = weapon.GetComponent<Shooting> ();
 				}
 			}
@@ -107,7 +108,7 @@ public class TheShootAim : MonoBehaviour
 				HownPowerForce = false;
 		}
 
-		if (AimDot2.power) {
+		if (AimDot2 && AimDot2.power) {
 			AimDot2.power = false;
 			GameCont.HownE ();
 		}

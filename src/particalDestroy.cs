@@ -27,7 +27,7 @@ public class particalDestroy : MonoBehaviour {
 	
 		IEnumerator TheEnder()
 	{
-		float Timer = ThePart.startLifetime;
+		float Timer = haveParticle ? ThePart.startLifetime : 0;
 		yield return new WaitForSeconds (Timer) ;
 		DestroyObject (gameObject);
 	}

@@ -92,7 +92,7 @@ public class simpleLife : MonoBehaviour {
 		}
 		if( hasChild & !Deing){
 			foreach (simpleLife CsimpleLife in simpleLife2){
-				if(CsimpleLife && CsimpleLife.life <= 0 
+				if(!Deing && CsimpleLife && CsimpleLife.life <= 0 
 					&& CsimpleLife.gameObject.tag != "NotVIP"){
 					StartCoroutine(Dieing());
 				}
@@ -186,7 +186,7 @@ public class simpleLife : MonoBehaviour {
 		transform.eulerAngles = new Vector3(0f, 0f, 0f);
 		if(hasChild){
 			foreach (simpleLife CsimpleLife in simpleLife2){
-				CsimpleLife.gameObject.transform.eulerAngles = new Vector3(0f, 0f, 0f);
+				if(CsimpleLife) CsimpleLife.gameObject.transform.eulerAngles = new Vector3(0f, 0f, 0f);
 			}
 		}
 		IamUp = false;

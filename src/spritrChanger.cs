@@ -11,8 +11,8 @@ public class spritrChanger : MonoBehaviour {
 		GameObject TGN = GameObject.Find("TheGameNeeds");
 		if(TGN){
 			TheGameNeeds = TGN.GetComponent<TheGameNeeds>();
+			deads = TheGameNeeds.Deads;
 		}
-		deads = TheGameNeeds.Deads;
 		spriteChanger();
 	}
 	

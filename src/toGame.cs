@@ -8,7 +8,7 @@ public GameObject Skip;
 	// Use this for initialization
 	void Start () {
 		Level = PlayerPrefs.GetInt("Level");
-		if(Skip && Level == 1){
+		if(Skip && Level <= 1){
 			Skip.SetActive(false);
 		}
 		Debug.Log("Level = "+Level);

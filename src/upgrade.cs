@@ -236,7 +236,7 @@ public class upgrade : MonoBehaviour {
 			ExPoints	= ExPoints - toGun500;
 			GunLevel++;
 			GunReloadLevel = 0;}
-		else if(GunLevel < 3 && ExPoints < toAk)//No Xp
+		else if(GunLevel == 1 && ExPoints < toAk || GunLevel == 2 && ExPoints < toGhool)//No Xp
 			{NoXp();}
 	}
 

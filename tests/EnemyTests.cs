@@ -89,7 +89,25 @@ namespace Tests
 			using var s = new Session("int Level 21\nint RocketLevel 4\nint RocketReloadLevel 3\n").ToLevel();
 			s.Do("click TheRocketBtn", "wait 2.2", "press 1181 159", "release", "wait 1.6");
 			Assert.Single(s.Look(), l => l.StartsWith("RocketBoom(Clone)"));
+			Assert.Single(s.Lines, l => l == "sound: M75/Lunch StopSound");
 		}
+
+		// Two soldiers sent in the same frame share a name: the one the rocket hits takes its direct
+		// hit, the other its blast. The field is cleared first so that the rocket reaches them.
+		[Fact]
+		public void ARocketsBlastHurtsTheTwinOfTheSoldierItHits()
+		{
+			using var s = new Session("int Level 25\nint RocketLevel 4\nint RocketReloadLevel 3\n").ToLevel();
+			s.Do("click TheRocketBtn", "wait 8");
+			foreach (var l in Lives()) l.life = 0;
+			s.Do("wait 9");
+			var twins = GameObject.FindGameObjectsWithTag("week").GroupBy(o => o.name).Single(g => g.Count() == 2).Select(Life).ToArray();
+			foreach (var l in Lives().Except(twins)) l.life = 0;
+			s.Do("wait 0.1").FireAt(twins[0].transform.position).Do("wait 1.5");
+			Assert.All(twins, l => Assert.Equal(0, l.life));
+		}
+
+		static simpleLife[] Lives() => new[] { "week", "tank", "Plan" }.SelectMany(GameObject.FindGameObjectsWithTag).Select(Life).ToArray();
 
 		[Fact]
 		public void AHurtJeepLooksDamagedAndADeadOneBlowsUpShakingTheCamera()
@@ -175,6 +193,7 @@ namespace Tests
 			using var s = new Session("int Level 3\nint RocketLevel 1\n").ToLevel();
 			s.Do("click TheRocketBtn", "wait 0.1", "press 700 250", "release", "wait 2");
 			Assert.NotNull(GameObject.FindWithTag("fire"));
+			Assert.All(GameObject.FindWithTag("fire").GetComponentsInChildren<ParticleEmitter>(), f => Assert.Equal("ForGround", f.GetComponent<Renderer>().sortingLayerName));
 			var soldier = First("week");
 			s.Do("wait 4");
 			float burnt = Life(soldier).life;

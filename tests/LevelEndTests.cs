@@ -65,16 +65,20 @@ namespace Tests
 			s.Do("wait 4");
 			Assert.NotNull(s.Shown("ULose"));
 			Assert.NotNull(s.Shown("Restart"));
-			int share = (int)(875 / 25 * ((Time.realtimeSinceStartup - 10) / 97));
+			int share = (int)(875 / 25 * ((Time.timeSinceLevelLoad - 10) / 97));
 			Assert.InRange(share, 1, 34);
-			Assert.InRange(Session.Saved("ExPoints") - 100, share - 1, share);
-			Assert.EndsWith($"text \"{Session.Saved("ExPoints") - 100}\"", s.Shown("NewXp"));
+			Assert.Equal(100 + share, Session.Saved("ExPoints"));
+			Assert.EndsWith($"text \"{share}\"", s.Shown("NewXp"));
 			Assert.Equal(3, Session.Saved("Level"));
 
 			s.Do("click Restart", "wait 0.1");
 			Assert.Equal(2, s.Lines.Count(l => l == "scene: TheNewGameplay"));
 			Assert.Equal(1, Time.timeScale);
 			Assert.Null(s.Shown("ULose"));
+			// The share counts the time in this level alone: lost within ten seconds, it is nothing.
+			s.Do("wait 5", "key l", "wait 2.6");
+			Assert.EndsWith("text \"0\"", s.Shown("NewXp"));
+			Assert.Equal(100 + share, Session.Saved("ExPoints"));
 		}
 
 		[Fact]

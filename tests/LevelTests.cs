@@ -117,12 +117,14 @@ namespace Tests
 			s.Do("click AbabelBtn");
 			Assert.Contains("nothing happened: AbabelBtn is off", s.Lines);
 
+			var gun = Session.Game.TheReadyWeapon;
 			s.Do("click HownBtn");
 			Assert.NotNull(s.Shown("PowerDot"));
 			Assert.Null(s.Shown("aimDot"));
 			s.Do("press " + Session.Pixel(new Vector3(5, 0, 0)));
 			Assert.InRange(GameObject.Find("PowerDot").transform.position.x, 4.8f, 5.2f);
 			s.Do("release");
+			Assert.True(gun.lunched);
 			var hown = GameObject.Find("Hown(Clone)").transform.position;
 			Assert.InRange(hown.x, 4.8f, 5.2f);
 			Assert.InRange(hown.y, 11, 12);

@@ -26,7 +26,7 @@ namespace UnityEngine
 		static string pendingLevel;
 		static readonly Dictionary<(Type, string), MethodInfo> messages = new Dictionary<(Type, string), MethodInfo>();
 
-		internal static double time, realtime;
+		internal static double time, levelLoadTime;
 		internal static float deltaTime, timeScale = 1;
 		internal static int frame;
 		internal static string loadedLevel = "";
@@ -56,7 +56,7 @@ namespace UnityEngine
 			foreach (var go in scene) go.destroyed = true;
 			scene.Clear(); pendingAwake.Clear(); destroys.Clear(); routines.Clear(); kept.Clear();
 			pendingLevel = null; building = false; QuitRequested = false;
-			time = realtime = 0; deltaTime = 0; timeScale = 1; frame = 0; loadedLevel = "";
+			time = levelLoadTime = 0; deltaTime = 0; timeScale = 1; frame = 0; loadedLevel = "";
 			ScreenWidth = screenWidth; ScreenHeight = screenHeight;
 			mouse = Vector3.zero; Array.Clear(held); Array.Clear(down); Array.Clear(up); keys.Clear(); clicks.Clear();
 			Random.rng = new System.Random(1);
@@ -117,7 +117,6 @@ namespace UnityEngine
 		public static void Step()
 		{
 			frame++;
-			realtime += FrameTime;
 			deltaTime = FrameTime * timeScale;
 			time += deltaTime;
 
@@ -201,6 +200,7 @@ namespace UnityEngine
 				if (go.transform.parent == null && !kept.Contains(go)) DestroyNow(go);
 			destroys.RemoveAll(d => !Object.Alive(d.obj));
 			loadedLevel = name;
+			levelLoadTime = time;
 			Loads++;
 			Output("scene: " + name);
 			building = true;

@@ -12,8 +12,8 @@ namespace UnityEngine
 	{
 		public static float timeScale { get => Runtime.timeScale; set => Runtime.timeScale = Math.Max(0, value); }
 		public static float time => (float)Runtime.time;
+		public static float timeSinceLevelLoad => (float)(Runtime.time - Runtime.levelLoadTime);
 		public static float deltaTime => Runtime.deltaTime;
-		public static float realtimeSinceStartup => (float)Runtime.realtime;
 	}
 
 	public enum KeyCode { None, Escape, W, L }
