@@ -29,12 +29,12 @@ public class MassExplosion : MonoBehaviour
 										Vector2 distance=(nearbyObject.transform.position-boomPos.position);
 										float force=(1-(distance.magnitude/boomRadius));
 
-										Vector3 boomVector=(Vector3)(distance.normalized*boomForce*force);
+										Vector3 boomVector=distance.normalized*boomForce*force;
 										nearbyObject.GetComponent<Rigidbody2D>().AddForce(boomVector,ForceMode2D.Impulse);
 										Debug.Log("5"+distance.normalized);
 
 										float forceUp=(1-(upBoom/boomRadius));
-										Vector3 upBoomVector=(Vector3)((Vector2.up)*boomForce*forceUp);
+										Vector3 upBoomVector=Vector2.up*boomForce*forceUp;
 										nearbyObject.GetComponent<Rigidbody2D>().AddForce(upBoomVector,ForceMode2D.Impulse);
 							
 								}
@@ -52,7 +52,7 @@ public class MassExplosion : MonoBehaviour
 		Vector2 distance=(transform.position-boomPos.position);
 		float force=(1-(distance.magnitude/boomRadius));
 		
-		body.AddForce(((Vector3)distance.normalized)*boomForce*force);
+		body.AddForce(distance.normalized*boomForce*force);
 	}
 
 	void AddExplosionForceWithUp()
@@ -60,11 +60,11 @@ public class MassExplosion : MonoBehaviour
 		Vector2 distance=(transform.position-boomPos.position);
 		float force=(1-(distance.magnitude/boomRadius));
 		
-		Vector3 boomVector=(Vector3)(distance.normalized*boomForce*force);
+		Vector3 boomVector=distance.normalized*boomForce*force;
 		body.AddForce(boomVector);
 
 		float forceUp=(1-(upBoom/boomRadius));
-		Vector3 upBoomVector=(Vector3)((Vector2.up)*boomForce*forceUp);
+		Vector3 upBoomVector=Vector2.up*boomForce*forceUp;
 				body.AddForce(upBoomVector);
 	}
 }

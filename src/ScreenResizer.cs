@@ -21,8 +21,8 @@ public class ScreenResizer : MonoBehaviour {
     void Awake(){
         
         
-        float ScreenW = (float)Screen.width;
-        float ScreenH = (float)Screen.height;
+        float ScreenW = Screen.width;
+        float ScreenH = Screen.height;
            
         float Rto=ScreenW/ScreenH;
         

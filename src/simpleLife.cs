@@ -210,7 +210,7 @@ public class simpleLife : MonoBehaviour {
 			GetComponent<Rigidbody2D>().gravityScale = 1f;
 			GetComponent<Rigidbody2D>().isKinematic = false;
 			SinWave.enabled = false;
-			BoomFire= Instantiate(BoomFire_Pref, transform.position, transform.rotation) as GameObject;
+			BoomFire= Instantiate(BoomFire_Pref, transform.position, transform.rotation);
 			boomed = true;
 			Destroy(gameObject);
 		}
@@ -223,14 +223,14 @@ public class simpleLife : MonoBehaviour {
 			foreach (WheelJoint2D Jeb in JeblID){
 				Jeb.useMotor = false;
 			}
-			BoomFire= Instantiate(BoomFire_Pref, new Vector3(transform.position.x, transform.position.y, 0), transform.rotation) as GameObject;
+			BoomFire= Instantiate(BoomFire_Pref, new Vector3(transform.position.x, transform.position.y, 0), transform.rotation);
 			boomed = true;
 			Destroing = true;
 			Destroy(gameObject);
 		}
 		else{
 			if(gameObject.tag == "week"){
-				BoomFire= Instantiate(BoomFire_Pref, new Vector3(transform.position.x, transform.position.y, 0), transform.rotation) as GameObject;
+				BoomFire= Instantiate(BoomFire_Pref, new Vector3(transform.position.x, transform.position.y, 0), transform.rotation);
 				if(!firedeath){
 					if (gameObject.name.Contains ("soljer1")){
 						
@@ -286,13 +286,13 @@ public class simpleLife : MonoBehaviour {
 			lifeHit();
 			ohh = 0f;
 			Quaternion HeadShot = Quaternion.Euler(0,0,0);
-			GameObject HeadShootEmitor = (GameObject)Instantiate (HeadShootFx, other.transform.position+new Vector3(0,3,0) , HeadShot);
+			Instantiate (HeadShootFx, other.transform.position+new Vector3(0,3,0) , HeadShot);
 		}
 		else if(gameObject.tag == "Plan" && !boomed){
 			Debug.Log("Plan");
 			if (other.tag == "Ground") {
 				Moving.Movingspeed = 0;
-				BoomFire= Instantiate(BoomFire_Pref, transform.position, transform.rotation) as GameObject;
+				BoomFire= Instantiate(BoomFire_Pref, transform.position, transform.rotation);
 				Destroy(gameObject);
 				boomed = true;
 				Destroing = true;

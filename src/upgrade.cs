@@ -244,8 +244,8 @@ public class upgrade : MonoBehaviour {
 	{	//Rock
 		if(RocketLevel == 0 && ExPoints >= toRock){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toRock;
 			RocketLevel++;
@@ -254,8 +254,8 @@ public class upgrade : MonoBehaviour {
 		else if(RocketLevel == 1 && ExPoints >= toM75){
 			
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toM75;
 			RocketLevel++;
@@ -264,8 +264,8 @@ public class upgrade : MonoBehaviour {
 		else if(RocketLevel == 2 && ExPoints >= toR200){
 			
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toR200;
 			RocketLevel++;
@@ -273,8 +273,8 @@ public class upgrade : MonoBehaviour {
 		//Black
 		else if(RocketLevel == 3 && ExPoints >= toBlack){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toBlack;
 			RocketLevel++;
@@ -288,8 +288,8 @@ public class upgrade : MonoBehaviour {
 		if(LuncherLevel == 0 && ExPoints >= toRpg){
 			
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toRpg;
 			LuncherLevel++;
@@ -298,8 +298,8 @@ public class upgrade : MonoBehaviour {
 		else if(LuncherLevel == 1 && ExPoints >= toCornet){
 			
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toCornet;
 			LuncherLevel++;
@@ -308,8 +308,8 @@ public class upgrade : MonoBehaviour {
 		else if(LuncherLevel == 2 && ExPoints >= toDeath){
 			
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - toDeath;
 			LuncherLevel++;
@@ -326,8 +326,8 @@ public class upgrade : MonoBehaviour {
 	public void AbabelNumUp()
 	{if(ExPoints >= AbabelPls){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos5.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos5.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints		= ExPoints - AbabelPls;
 			AbabelNum++;}//No xp
@@ -336,8 +336,8 @@ public class upgrade : MonoBehaviour {
 	public void HownNumUp()
 	{if(ExPoints >= HownPls){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos6.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos6.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints		= ExPoints - HownPls;
 			HownNum++;}//No xp
@@ -346,8 +346,8 @@ public class upgrade : MonoBehaviour {
 	public void LineNumUp()
 	{if(ExPoints >= LinePls && LineNum <= 2){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos4.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos4.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints		= ExPoints - LinePls;
 			LineNum++;}
@@ -363,22 +363,22 @@ public class upgrade : MonoBehaviour {
 			ExPoints	= ExPoints - Gun1St;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 1 && ExPoints >= Gun2ed){
 			ExPoints	= ExPoints - Gun2ed;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 2 && ExPoints >= Gun3rd){
 			ExPoints	= ExPoints - Gun3rd;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}//No Xp
 			else if(GunReloadLevel == 0 && ExPoints < Gun1St || GunReloadLevel == 1 && ExPoints < Gun2ed || GunReloadLevel == 2 && ExPoints < Gun3rd)
@@ -389,22 +389,22 @@ public class upgrade : MonoBehaviour {
 			ExPoints	= ExPoints - Ak1St;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 1 && ExPoints >= Ak2ed){
 			ExPoints	= ExPoints - Ak2ed;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 2 && ExPoints >= Ak3rd){
 			ExPoints	= ExPoints - Ak3rd;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}//No Xp
 			else if(GunReloadLevel == 0 && ExPoints < Ak1St || GunReloadLevel == 1 && ExPoints < Ak2ed || GunReloadLevel == 2 && ExPoints < Ak3rd)
@@ -415,22 +415,22 @@ public class upgrade : MonoBehaviour {
 			ExPoints	= ExPoints - Ghol1St;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 1 && ExPoints >= Ghol2ed){
 			ExPoints	= ExPoints - Ghol2ed;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 2 && ExPoints >= Ghol3rd){
 			ExPoints	= ExPoints - Ghol3rd;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}//No Xp
 			else if(GunReloadLevel == 0 && ExPoints < Ghol1St || GunReloadLevel == 1 && ExPoints < Ghol2ed || GunReloadLevel == 2 && ExPoints < Ghol3rd)
@@ -441,22 +441,22 @@ public class upgrade : MonoBehaviour {
 			ExPoints	= ExPoints - Gun5001St;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 1 && ExPoints >= Gun5002ed){
 			ExPoints	= ExPoints - Gun5002ed;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}else if(GunReloadLevel == 2 && ExPoints >= Gun5003rd){
 			ExPoints	= ExPoints - Gun5003rd;
 			GunReloadLevel++;
 				//Instantiate
-				this.Sparks = Instantiate(Spark, pos1.position, TheRotation) as GameObject;
-				this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+				this.Sparks = Instantiate(Spark, pos1.position, TheRotation);
+				this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 				//
 			}//No Xp
 			else if(GunReloadLevel == 0 && ExPoints < Gun5001St || GunReloadLevel == 1 && ExPoints < Gun5002ed || GunReloadLevel == 2 && ExPoints < Gun5003rd)
@@ -471,22 +471,22 @@ public void RocketReloadTimeUp()
 		if(RocketLevel == 1){
 			if(RocketReloadLevel == 0 && ExPoints >= Rock1St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rock1St;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 1 && ExPoints >= Rock2ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rock2ed;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 2 && ExPoints >= Rock3rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rock3rd;
 			RocketReloadLevel++;
@@ -498,22 +498,22 @@ public void RocketReloadTimeUp()
 		}else if(RocketLevel == 2){
 			if(RocketReloadLevel == 0 && ExPoints >= M751St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - M751St;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 1 && ExPoints >= M752ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - M752ed;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 2 && ExPoints >= M753rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - M753rd;
 			RocketReloadLevel++;
@@ -525,22 +525,22 @@ public void RocketReloadTimeUp()
 		}else if(RocketLevel == 3){
 			if(RocketReloadLevel == 0 && ExPoints >= R2001St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - R2001St;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 1 && ExPoints >= R2002ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - R2002ed;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 2 && ExPoints >= R2003rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - R2003rd;
 			RocketReloadLevel++;
@@ -552,22 +552,22 @@ public void RocketReloadTimeUp()
 		}else if(RocketLevel == 4){
 			if(RocketReloadLevel == 0 && ExPoints >= Black1St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Black1St;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 1 && ExPoints >= Black2ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Black2ed;
 			RocketReloadLevel++;
 			}else if(RocketReloadLevel == 2 && ExPoints >= Black3rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos2.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos2.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Black3rd;
 			RocketReloadLevel++;
@@ -584,22 +584,22 @@ public void RocketReloadTimeUp()
 		if(LuncherLevel == 1){
 			if(LuncherReloadLevel == 0 && ExPoints >= Rpg1St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rpg1St;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 1 && ExPoints >= Rpg2ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rpg2ed;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 2 && ExPoints >= Rpg3rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Rpg3rd;
 			LuncherReloadLevel++;
@@ -611,22 +611,22 @@ public void RocketReloadTimeUp()
 		}else if(LuncherLevel == 2){
 			if(LuncherReloadLevel == 0 && ExPoints >= Cornet1St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Cornet1St;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 1 && ExPoints >= Cornet2ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Cornet2ed;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 2 && ExPoints >= Cornet3rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Cornet3rd;
 			LuncherReloadLevel++;
@@ -638,22 +638,22 @@ public void RocketReloadTimeUp()
 		}else if(LuncherLevel == 3){
 			if(LuncherReloadLevel == 0 && ExPoints >= Death1St){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Death1St;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 1 && ExPoints >= Death2ed){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Death2ed;
 			LuncherReloadLevel++;
 			}else if(LuncherReloadLevel == 2 && ExPoints >= Death3rd){
 			//Instantiate
-			this.Sparks = Instantiate(Spark, pos3.position, TheRotation) as GameObject;
-			this.Sparks = Instantiate(Spark, pos7.position, TheRotation) as GameObject;
+			this.Sparks = Instantiate(Spark, pos3.position, TheRotation);
+			this.Sparks = Instantiate(Spark, pos7.position, TheRotation);
 			//
 			ExPoints			= ExPoints - Death3rd;
 			LuncherReloadLevel++;

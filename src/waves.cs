@@ -45,7 +45,7 @@ public partial class waves : MonoBehaviour
         {
             this.WinLose = Win.GetComponent<WinLose>();
         }
-        this.levelNum = (int)TheGameNeeds.Level;
+        this.levelNum = TheGameNeeds.Level;
         switch (this.levelNum)
         {
             case 1: StartCoroutine(Level_1()); break;
@@ -143,8 +143,8 @@ public partial class waves : MonoBehaviour
         {
             this.thePos = new Vector3(28.0f, -8f, 0.0f);
         }
-        NewEnim = (GameObject)Instantiate(NewEnimPref, thePos, q);
-        NewEnim.name = NewEnim.name.ToString() + Time.time;
+        NewEnim = Instantiate(NewEnimPref, thePos, q);
+        NewEnim.name = NewEnim.name + Time.time;
     }
 
 
