@@ -499,8 +499,7 @@ public class GameCont : MonoBehaviour
 
         Quaternion rotation = Quaternion.Euler(0, 0, Head.transform.eulerAngles.z - 90);
         GameObject TheGunPos = GameObject.Find("TheGunPos");
-        Vector3 HeadPos = TheGunPos.transform.position;
-        GameObject NewGun = Instantiate(GunPolt_Pref, HeadPos, rotation);
+        GameObject NewGun = Instantiate(GunPolt_Pref, TheGunPos.transform.position, rotation);
         TheReadyWeapon = NewGun.GetComponentInChildren<Shooting>();
     }
     public void AkE()
@@ -541,7 +540,7 @@ public class GameCont : MonoBehaviour
 
         Vector3 HownDist = new Vector3(objectPos.x, 12, 0);
         Quaternion rotation = Quaternion.Euler(0, 0, 0);
-        GameObject NewHown = Instantiate(Hown_Pref, HownDist, rotation);
+        Instantiate(Hown_Pref, HownDist, rotation);
         TheGameNeeds.HownNum--;
 
 
@@ -566,8 +565,7 @@ public class GameCont : MonoBehaviour
         Legs.transform.localPosition = Body.transform.localPosition;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
         GameObject TheRocketPos = GameObject.Find("RockPos");
-        Vector3 HeadPos = TheRocketPos.transform.position;
-        GameObject NewGraned = Instantiate(Graned_Pref, HeadPos, rotation);
+        GameObject NewGraned = Instantiate(Graned_Pref, TheRocketPos.transform.position, rotation);
         TheReadyWeapon = NewGraned.GetComponentInChildren<Shooting>();
     }
     public void CornetE()
@@ -635,7 +633,7 @@ public class GameCont : MonoBehaviour
         {
             TheGameNeeds.AbabelNum--;
             Quaternion rotation = Quaternion.Euler(0, 0, Head.transform.eulerAngles.z - 90);
-            GameObject NewGun = Instantiate(Ababel_Pref, Head.transform.position, rotation);
+            Instantiate(Ababel_Pref, Head.transform.position, rotation);
         }
 
     }

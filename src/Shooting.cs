@@ -309,11 +309,11 @@ public class Shooting : MonoBehaviour {
 		{
 			if(ShootFxPos)
 			{
-				GameObject Insta = Instantiate (ShootFx,ShootFxPos.position,ShootFxPos.rotation);
+				Instantiate (ShootFx,ShootFxPos.position,ShootFxPos.rotation);
 			}
 			else
 			{
-				GameObject Insta = Instantiate (ShootFx,transform.position , transform.rotation);
+				Instantiate (ShootFx,transform.position , transform.rotation);
 			}
 		}
 
@@ -750,7 +750,7 @@ public class Shooting : MonoBehaviour {
 		if (AllDeads > 1) 
 		{
 			Quaternion TheRotation2 = Quaternion.Euler(0,0,0);
-			GameObject Conforce = Instantiate (DeadsConFx,transform.position + new Vector3(0,8,0), TheRotation2);
+			Instantiate (DeadsConFx,transform.position + new Vector3(0,8,0), TheRotation2);
 		}
 		
 		

@@ -34,7 +34,6 @@ public class SinWave : MonoBehaviour
 		Vector3 newPos = transform.position;
 		if (newPos.y > lastPos.y) {
 			if (gameObject.name.Contains("Znana")) {
-				float fadeAmount = 0.07f;
 				Color col = GetComponent<Renderer>().material.color;
 				Color colDown = zananaDown.GetComponent<Renderer>().material.color;
 				if (colDown.a > 0)
@@ -51,7 +50,6 @@ public class SinWave : MonoBehaviour
 			}
 		} else if (newPos.y < lastPos.y) {
 			if (gameObject.name.Contains("Znana")) {
-				float fadeAmount = 0.07f;
 				Color col = GetComponent<Renderer>().material.color;
 				Color colDown = zananaDown.GetComponent<Renderer>().material.color;
 				if (col.a > 0)

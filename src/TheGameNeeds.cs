@@ -268,11 +268,10 @@ public class TheGameNeeds : MonoBehaviour
 		ExPoints = (int)expnt;
 		Debug.Log("ExPoints = " + ExPoints);
 
-		int ina = ExPoints;
-		NewXp.text = ina.ToString ();
+		NewXp.text = ExPoints.ToString ();
 
 
-		int totalX = BXdLxp + ina;
+		int totalX = BXdLxp + ExPoints;
 		TotalXp.text = totalX.ToString ();
 		PlayerPrefs.SetInt ("ExPoints", totalX);
 
@@ -298,9 +297,8 @@ public class TheGameNeeds : MonoBehaviour
 		if (Level < 30) {
 			ExPointsPls ();
 			ExPoints = ExPoints - BXdLxp;
-			int ina = ExPoints;
-			NewXp.text = ina.ToString ();
-			int totalX = BXdLxp + ina;
+			NewXp.text = ExPoints.ToString ();
+			int totalX = BXdLxp + ExPoints;
 			TotalXp.text = totalX.ToString ();
 			PlayerPrefs.SetInt ("ExPoints", totalX);
 

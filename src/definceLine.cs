@@ -43,7 +43,7 @@ public class definceLine : MonoBehaviour {
 		yield return new WaitForSeconds(0.1f);
 		LineLight.GetComponent<Renderer>().enabled = true;
 		Fabric.EventManager.Instance.PostEvent("Hit/Rocket/Tank", gameObject);
-		GameObject LineBoom = Instantiate (LineBoom2, transform.position, transform.rotation);
+		Instantiate (LineBoom2, transform.position, transform.rotation);
 		GetComponent<Renderer>().enabled = false;
 		GetComponent<Collider2D>().enabled = false;
 		LineLight.GetComponent<Renderer>().enabled = false;

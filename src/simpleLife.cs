@@ -268,7 +268,6 @@ public class simpleLife : MonoBehaviour {
 			if(Armor){
 				Armor.enabled = false;
 			}
-			Renderer armor = gameObject.GetComponentInChildren<Renderer>();
 			yield return new WaitForSeconds(1.2f);
 			Destroing = true;
 			Destroy(gameObject);
