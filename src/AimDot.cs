@@ -17,7 +17,7 @@ public class AimDot : MonoBehaviour {
 	
 	Vector3 pos ;
 
-    private GameCont GameCont2;
+    private GameCont GameCont;
     private TheGameNeeds TheGameNeeds;
 
 
@@ -34,11 +34,11 @@ public class AimDot : MonoBehaviour {
 
 		TheCntr = GameObject.Find ("TheCntr");
 
-        GameObject TheGameNeeds2 = GameObject.Find("TheGameNeeds");
-        this.TheGameNeeds = TheGameNeeds2.GetComponent<TheGameNeeds>();
+        GameObject TheNeeded = GameObject.Find("TheGameNeeds");
+        this.TheGameNeeds = TheNeeded.GetComponent<TheGameNeeds>();
 
         GameObject ContBtn = GameObject.Find("ContBtn");
-        this.GameCont2 = ContBtn.GetComponent<GameCont>();
+        this.GameCont = ContBtn.GetComponent<GameCont>();
 
 	}
 	

@@ -12,7 +12,7 @@ using System.Collections;
 public class Aming : MonoBehaviour {
 
 	private GameObject[] weapons;
-    private Shooting Shooting1;
+    private Shooting Shooting;
 	public Shooting ShootingReady ;
 	public bool StopTheHead;
 	public bool StopTheHand;
@@ -73,19 +73,19 @@ public class Aming : MonoBehaviour {
 
 
 
-            Shooting1 = this.GameCont.TheReadyWeapon;
+            Shooting = this.GameCont.TheReadyWeapon;
 
 
-            if (!Shooting1.lunched) {
+            if (!Shooting.lunched) {
 				if(gameObject.name=="TheCntr"){
-					transform.position = Shooting1.transform.position;
+					transform.position = Shooting.transform.position;
 				}
 				if(gameObject.name=="Aimer"  ){
 					// When the pointer is in the leftmost 15% of the viewport, Update returns at
 					// once and skips everything below for that frame.
 					if ( Camera.main.ScreenToViewportPoint(Input.mousePosition).x <0.15f   ){	return;			}
 					AimDot.Dragging();
-					transform.position = Shooting1.transform.position;
+					transform.position = Shooting.transform.position;
 					
 					Vector3 mousePosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
 					// Scale grows as the square root of the distance beyond 12.2 units: 16.2 away
@@ -98,11 +98,11 @@ public class Aming : MonoBehaviour {
 					
 				}
 
-				if(Shooting1.gameObject.name=="Rpg(Clone)"){
-					Shooting1.transform.position=Rpg_Luncher.transform.position;
+				if(Shooting.gameObject.name=="Rpg(Clone)"){
+					Shooting.transform.position=Rpg_Luncher.transform.position;
 				}else
-				if(Shooting1.gameObject.name=="Qhool_Bullet(Clone)" || Shooting1.gameObject.name=="Qhool_Bullet" ){
-					Shooting1.transform.position=TheQhoolPos.transform.position;
+				if(Shooting.gameObject.name=="Qhool_Bullet(Clone)" || Shooting.gameObject.name=="Qhool_Bullet" ){
+					Shooting.transform.position=TheQhoolPos.transform.position;
 				}
 				
 				ShootingReady = this.GameCont.TheReadyWeapon;

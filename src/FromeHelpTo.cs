@@ -24,14 +24,14 @@ public class FromeHelpTo : MonoBehaviour {
         }
 
         if(Application.loadedLevelName=="NewWepon"){
-        int TheCscUp = this.TheGameNeeds.RocketLevel;
+        int TheRocketLevel = this.TheGameNeeds.RocketLevel;
         // A RocketLevel below 1 waits 5.3 seconds and exactly 1 waits 9.5; higher levels keep the
         // inspector value.
-        if (TheCscUp < 1)
+        if (TheRocketLevel < 1)
         {
             After = 5.3f;
         }
-        else if (TheCscUp == 1)
+        else if (TheRocketLevel == 1)
         {
             After = 9.5f;
         }

@@ -51,7 +51,7 @@ public class GameCont : MonoBehaviour
     private TheGameNeeds TheGameNeeds;
     private UIControl UIControl;
     Aming AmingOfTheHead;
-    Shooting Shooting2;
+    Shooting Shooting;
 
     public Shooting TheReadyWeapon;
     float TimeSt;
@@ -170,39 +170,39 @@ public class GameCont : MonoBehaviour
         if (GazaMan)
         {
             Debug.Log("BacksChanger");
-            Vector3 position2;
+            Vector3 position;
             Quaternion rotation = Quaternion.Euler(0, 0, 0);
             GameObject TheGround = null;
             if (TheGameNeeds.Level <= 6)
             {
 
-                position2 = new Vector3(-5.68f, -4.43f, 0);
-                TheGround = Instantiate(ground1.gameObject, position2, rotation);
+                position = new Vector3(-5.68f, -4.43f, 0);
+                TheGround = Instantiate(ground1.gameObject, position, rotation);
                 GazaMan.transform.position = new Vector3(-20.18f, -5.06f, 0);
             }
             else if (TheGameNeeds.Level > 6 && TheGameNeeds.Level <= 12)
             {
-                position2 = new Vector3(-5.05f, -4.49f, 0);
-                TheGround = Instantiate(ground2.gameObject, position2, rotation);
+                position = new Vector3(-5.05f, -4.49f, 0);
+                TheGround = Instantiate(ground2.gameObject, position, rotation);
                 GazaMan.transform.position = new Vector3(-20.45f, -8.26f, 0);
             }
             else if (TheGameNeeds.Level > 12 && TheGameNeeds.Level <= 18)
             {
-                position2 = new Vector3(-5.36f, -5.03f, 0);
-                TheGround = Instantiate(ground4.gameObject, position2, rotation);
+                position = new Vector3(-5.36f, -5.03f, 0);
+                TheGround = Instantiate(ground4.gameObject, position, rotation);
                 GazaMan.transform.position = new Vector3(-20.22f, -8.52f, 0);
             }
 
             else if (TheGameNeeds.Level > 18 && TheGameNeeds.Level <= 24)
             {
-                position2 = new Vector3(-5.36f, -3.53f, 0);
-                TheGround = Instantiate(ground5.gameObject, position2, rotation);
+                position = new Vector3(-5.36f, -3.53f, 0);
+                TheGround = Instantiate(ground5.gameObject, position, rotation);
                 GazaMan.transform.position = new Vector3(-20.22f, -8.7f, 0);
             }
             else if (TheGameNeeds.Level > 24)
             {
-                position2 = new Vector3(-5.36f, -3.53f, 0);
-                TheGround = Instantiate(ground3.gameObject, position2, rotation);
+                position = new Vector3(-5.36f, -3.53f, 0);
+                TheGround = Instantiate(ground3.gameObject, position, rotation);
                 GazaMan.transform.position = new Vector3(-20.22f, -7.76f, 0);
             }
 
@@ -303,8 +303,8 @@ public class GameCont : MonoBehaviour
         GameObject[] TheWeapons = GameObject.FindGameObjectsWithTag("weapon");
         foreach (GameObject TheBart in TheWeapons)
         {
-            Shooting2 = TheBart.GetComponent<Shooting>();
-            if (Shooting2 && !Shooting2.lunched)
+            Shooting = TheBart.GetComponent<Shooting>();
+            if (Shooting && !Shooting.lunched)
             {
                 GameObject.Destroy(TheBart);
             }
@@ -407,8 +407,8 @@ public class GameCont : MonoBehaviour
         ArmRight.GetComponent<Renderer>().enabled = true;
         BackHand.GetComponent<Renderer>().enabled = false;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
-        GameObject NewGraned = Instantiate(Rocket_M75_Pref, M75Luncher.transform.position, rotation);
-        TheReadyWeapon = NewGraned.GetComponentInChildren<Shooting>();
+        GameObject NewRocket = Instantiate(Rocket_M75_Pref, M75Luncher.transform.position, rotation);
+        TheReadyWeapon = NewRocket.GetComponentInChildren<Shooting>();
     }
     public void Rocket200E()
     {
@@ -428,8 +428,8 @@ public class GameCont : MonoBehaviour
         ArmRight.GetComponent<Renderer>().enabled = true;
         BackHand.GetComponent<Renderer>().enabled = false;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
-        GameObject NewGraned = Instantiate(Rocket_R200_Pref, M75Luncher.transform.position, rotation);
-        TheReadyWeapon = NewGraned.GetComponentInChildren<Shooting>();
+        GameObject NewRocket = Instantiate(Rocket_R200_Pref, M75Luncher.transform.position, rotation);
+        TheReadyWeapon = NewRocket.GetComponentInChildren<Shooting>();
     }
 
     public void RocketBlackE()
@@ -450,8 +450,8 @@ public class GameCont : MonoBehaviour
         ArmRight.GetComponent<Renderer>().enabled = true;
         BackHand.GetComponent<Renderer>().enabled = false;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
-        GameObject NewGraned = Instantiate(Rocket_Black_Pref, M75Luncher.transform.position, rotation);
-        TheReadyWeapon = NewGraned.GetComponentInChildren<Shooting>();
+        GameObject NewRocket = Instantiate(Rocket_Black_Pref, M75Luncher.transform.position, rotation);
+        TheReadyWeapon = NewRocket.GetComponentInChildren<Shooting>();
     }
     public void GhoolE()
     {
@@ -538,9 +538,9 @@ public class GameCont : MonoBehaviour
         TheMousePos.z = 0.0f;
         Vector3 objectPos = Camera.main.ScreenToWorldPoint(TheMousePos);
 
-        Vector3 HownDist = new Vector3(objectPos.x, 12, 0);
+        Vector3 HownPos = new Vector3(objectPos.x, 12, 0);
         Quaternion rotation = Quaternion.Euler(0, 0, 0);
-        Instantiate(Hown_Pref, HownDist, rotation);
+        Instantiate(Hown_Pref, HownPos, rotation);
         TheGameNeeds.HownNum--;
 
 
@@ -588,8 +588,8 @@ public class GameCont : MonoBehaviour
         Legs.transform.localPosition = Body.transform.localPosition;
         Head.transform.eulerAngles = Vector3.zero;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
-        GameObject TheRocketPos = GameObject.Find("CornetPos");
-        GameObject NewCornet = Instantiate(Cornet_Pref, TheRocketPos.transform.position, rotation);
+        GameObject TheCornetPos = GameObject.Find("CornetPos");
+        GameObject NewCornet = Instantiate(Cornet_Pref, TheCornetPos.transform.position, rotation);
         TheReadyWeapon = NewCornet.GetComponentInChildren<Shooting>();
     }
     public void DeathE()
@@ -614,9 +614,9 @@ public class GameCont : MonoBehaviour
         Legs.transform.localPosition = Body.transform.localPosition;
         Head.transform.eulerAngles = Vector3.zero;
         Quaternion rotation = Quaternion.Euler(0, 0, Aimer.transform.eulerAngles.z - 90);
-        GameObject TheRocketPos = GameObject.Find("CornetPos");
-        GameObject NewCornet = Instantiate(Death_Pref, TheRocketPos.transform.position, rotation);
-        TheReadyWeapon = NewCornet.GetComponentInChildren<Shooting>();
+        GameObject TheCornetPos = GameObject.Find("CornetPos");
+        GameObject NewDeath = Instantiate(Death_Pref, TheCornetPos.transform.position, rotation);
+        TheReadyWeapon = NewDeath.GetComponentInChildren<Shooting>();
     }
     public void AbabelE()
     {

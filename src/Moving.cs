@@ -3,7 +3,7 @@ using System.Collections;
 
 public class Moving : MonoBehaviour {
 public float Movingspeed;
-simpleLife simpleLife2;
+simpleLife simpleLife;
 Animator walk;
 bool dead;
 bool IngenShake=true;
@@ -11,7 +11,7 @@ TheGameNeeds TheGameNeeds;
 SinWave SinWave;
 
 	void Start () {
-		simpleLife2=gameObject.GetComponent<simpleLife>();
+		simpleLife=gameObject.GetComponent<simpleLife>();
 		walk= gameObject.GetComponentInChildren<Animator>();
 		SinWave = gameObject.GetComponentInChildren<SinWave>();
 		GameObject GameNeeds;
@@ -83,7 +83,7 @@ SinWave SinWave;
 
 
 
-		if (simpleLife2 && simpleLife2.life<=0) 
+		if (simpleLife && simpleLife.life<=0) 
 		{
 			dead=true;
 			Movingspeed=0;

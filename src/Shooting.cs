@@ -53,7 +53,7 @@ public class Shooting : MonoBehaviour {
 	public Vector2 PosOfShoot;
 	GameObject Aimer;
 	bool DirectShoot;
-	Vector2 dir2;
+	Vector2 dir;
 	
 	TheGameNeeds TheGameNeeds;
 	UIControl UIControl;
@@ -632,10 +632,10 @@ public class Shooting : MonoBehaviour {
 			{
 				continue;
 			}
-			dir2 = hitObj.transform.position - PosOfShootV3;
+			dir = hitObj.transform.position - PosOfShootV3;
 			
 			
-			RaycastHit2D[] hit = Physics2D.RaycastAll (PosOfShoot, dir2, TheRadius);
+			RaycastHit2D[] hit = Physics2D.RaycastAll (PosOfShoot, dir, TheRadius);
 			
 			
 			foreach(RaycastHit2D Ray in hit)
@@ -707,13 +707,13 @@ public class Shooting : MonoBehaviour {
 						k =0;
 					}
 					
-					if(dir2.normalized.y < 0 && simpleLife.life <= 0)
+					if(dir.normalized.y < 0 && simpleLife.life <= 0)
 					{
-						if(dir2.normalized.x < 0 && dir2.normalized.x >= -.2f) 
+						if(dir.normalized.x < 0 && dir.normalized.x >= -.2f) 
 						{
 							hitCollider.GetComponent<Rigidbody2D>().AddForce(new Vector2(.5f* -boomForce*k,0), ForceMode2D.Impulse); 
 						}
-						else if(dir2.normalized.x >= 0 && dir2.normalized.x <= .2f) 
+						else if(dir.normalized.x >= 0 && dir.normalized.x <= .2f) 
 						{
 							hitCollider.GetComponent<Rigidbody2D>().AddForce(new Vector2(.5f* boomForce*k,0), ForceMode2D.Impulse); 
 						}
@@ -722,7 +722,7 @@ public class Shooting : MonoBehaviour {
 					
 					if(simpleLife.life <= 0)
 					{
-						Vector3 IAF = dir2.normalized*boomForce*k;
+						Vector3 IAF = dir.normalized*boomForce*k;
 						Vector3 IAF_Y = new Vector2(0,-1) * upBoom*boomForce*k;
 						hitCollider.GetComponent<Rigidbody2D>().AddForce(IAF, ForceMode2D.Impulse); 
 						hitCollider.GetComponent<Rigidbody2D>().AddForce(IAF_Y, ForceMode2D.Impulse);

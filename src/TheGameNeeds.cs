@@ -244,8 +244,8 @@ public class TheGameNeeds : MonoBehaviour
 		NewXp = NewXpGameObject.GetComponent<Text> ();
 		GameObject TotalXpGameObject = GameObject.Find ("TotalXp");
 		TotalXp = TotalXpGameObject.GetComponent<Text> ();
-		int BXdLxp = ExPoints;
-		OldXp.text =  BXdLxp.ToString();
+		int OldExPoints = ExPoints;
+		OldXp.text =  OldExPoints.ToString();
 
 		ExPointsPls ();
 
@@ -261,7 +261,7 @@ public class TheGameNeeds : MonoBehaviour
 			ratio = 1;
 		}
 
-		float expnt = ((ExPoints-BXdLxp)/25) * ratio;
+		float expnt = ((ExPoints-OldExPoints)/25) * ratio;
 		Debug.Log("expnt = " + expnt);
 
 
@@ -271,7 +271,7 @@ public class TheGameNeeds : MonoBehaviour
 		NewXp.text = ExPoints.ToString ();
 
 
-		int totalX = BXdLxp + ExPoints;
+		int totalX = OldExPoints + ExPoints;
 		TotalXp.text = totalX.ToString ();
 		PlayerPrefs.SetInt ("ExPoints", totalX);
 
@@ -292,13 +292,13 @@ public class TheGameNeeds : MonoBehaviour
 		NewXp = NewXpGameObject.GetComponent<Text> ();
 		GameObject TotalXpGameObject = GameObject.Find ("TotalXp");
 		TotalXp = TotalXpGameObject.GetComponent<Text> ();
-		int BXdLxp = ExPoints;
-		OldXp.text =  BXdLxp.ToString();
+		int OldExPoints = ExPoints;
+		OldXp.text =  OldExPoints.ToString();
 		if (Level < 30) {
 			ExPointsPls ();
-			ExPoints = ExPoints - BXdLxp;
+			ExPoints = ExPoints - OldExPoints;
 			NewXp.text = ExPoints.ToString ();
-			int totalX = BXdLxp + ExPoints;
+			int totalX = OldExPoints + ExPoints;
 			TotalXp.text = totalX.ToString ();
 			PlayerPrefs.SetInt ("ExPoints", totalX);
 
@@ -320,7 +320,7 @@ public class TheGameNeeds : MonoBehaviour
 		else if(Level == 30)
 		{
 			NewXp.text = "00";
-			TotalXp.text = BXdLxp.ToString ();
+			TotalXp.text = OldExPoints.ToString ();
 			PlayerPrefs.SetInt ("Winner", 2);
 		}
 

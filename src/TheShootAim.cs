@@ -6,19 +6,19 @@ public class TheShootAim : MonoBehaviour
 	private GameObject ContBtn;
 	private TheGameNeeds TheGameNeeds;
 	public GameObject weapon;
-	private Shooting Shooting2;
+	private Shooting WeaponShooting;
 	private Shooting ShootingReady;
 	public bool HownPower;
 	public bool StopTheAim;
-	private AimDot AimDot2;
+	private AimDot AimDot;
 	private GameObject[] weapons;
 	private bool HownPowerForce;
 	// Use this for initialization
 	void Start () {
 		StopTheAim = false;
-		GameObject raed = GameObject.Find ("aimDot");
-		if (raed) {
-			AimDot2 = raed.GetComponent<AimDot> ();
+		GameObject TheAimDot = GameObject.Find ("aimDot");
+		if (TheAimDot) {
+			AimDot = TheAimDot.GetComponent<AimDot> ();
 		}
 
 		HownPower = false;
@@ -81,7 +81,7 @@ public class TheShootAim : MonoBehaviour
 					weapon = GameObject.FindWithTag ("weapon");
 				}
 				if (weapon != null) {
-					Shooting2 = weapon.GetComponent<Shooting> ();
+					WeaponShooting = weapon.GetComponent<Shooting> ();
 				}
 			}
 	}
@@ -101,15 +101,15 @@ public class TheShootAim : MonoBehaviour
 				}
 		} else if (HownPowerForce){
 			Debug.Log ("HownPower");	
-				if (Shooting2) {
-					Shooting2.tuch = false;
-					Shooting2.MouseUp ();
+				if (WeaponShooting) {
+					WeaponShooting.tuch = false;
+					WeaponShooting.MouseUp ();
 				}
 				HownPowerForce = false;
 		}
 
-		if (AimDot2 && AimDot2.power) {
-			AimDot2.power = false;
+		if (AimDot && AimDot.power) {
+			AimDot.power = false;
 			GameCont.HownE ();
 		}
 	}

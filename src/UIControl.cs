@@ -63,7 +63,7 @@ public class UIControl : MonoBehaviour
     public GameObject ThePuaseMenu;
     public GameObject AimUnderThePtns;
     float screenWidth;
-    TheGameNeeds TheGameNeeds2;
+    TheGameNeeds TheGameNeeds;
     GameCont GameCont;
     public float reloadTime4ptn;
     float GunReloadTime;
@@ -83,15 +83,15 @@ public class UIControl : MonoBehaviour
     void Start()
     {
         Fabric.EventManager.Instance.PostEvent("Music/5th");
-        GameObject TheGncz = GameObject.Find("TheGameNeeds");
-        TheGameNeeds2 = TheGncz.GetComponent<TheGameNeeds>();
-        GunReloadTime = TheGameNeeds2.GunReloadTime;
-        RocktReloadTime = TheGameNeeds2.RocketReloadTime;
-        LucherReloadTime = TheGameNeeds2.LuncherReloadTime;
+        GameObject TheNeeded = GameObject.Find("TheGameNeeds");
+        TheGameNeeds = TheNeeded.GetComponent<TheGameNeeds>();
+        GunReloadTime = TheGameNeeds.GunReloadTime;
+        RocktReloadTime = TheGameNeeds.RocketReloadTime;
+        LucherReloadTime = TheGameNeeds.LuncherReloadTime;
         GameObject ContBtn = GameObject.Find("ContBtn");
         GameCont = ContBtn.GetComponent<GameCont>();
-        Text LoveText = Nums.GetComponent<Text>();
-        LoveText.text = TheGameNeeds2.Level.ToString();
+        Text LevelText = Nums.GetComponent<Text>();
+        LevelText.text = TheGameNeeds.Level.ToString();
 
         ThePtnImgeSetup();
     }
@@ -102,28 +102,28 @@ public class UIControl : MonoBehaviour
         TheGunImg = TheGunBtnOpj.GetComponent<Image>();
         TheGunLodImg = TheGunLodOpj.GetComponent<Image>();
 
-        if (TheGameNeeds2.GunLevel == 0)
+        if (TheGameNeeds.GunLevel == 0)
         {
             TheGunImg.overrideSprite = NoImge;
             Button TheNON = TheGunBtnOpj.GetComponent<Button>();
             TheNON.enabled = false;
         }
-        else if (TheGameNeeds2.GunLevel == 1)
+        else if (TheGameNeeds.GunLevel == 1)
         {
             TheGunImg.overrideSprite = GunPtn;
             TheGunLodImg.overrideSprite = GunLodPtn;
         }
-        else if (TheGameNeeds2.GunLevel == 2)
+        else if (TheGameNeeds.GunLevel == 2)
         {
             TheGunImg.overrideSprite = AkPtn;
             TheGunLodImg.overrideSprite = AkLodPtn;
         }
-        else if (TheGameNeeds2.GunLevel == 3)
+        else if (TheGameNeeds.GunLevel == 3)
         {
             TheGunImg.overrideSprite = GhoolPtn;
             TheGunLodImg.overrideSprite = GhoolLodPtn;
         }
-        else if (TheGameNeeds2.GunLevel == 4)
+        else if (TheGameNeeds.GunLevel == 4)
         {
             TheGunImg.overrideSprite = Gun500Ptn;
             TheGunLodImg.overrideSprite = Gun500LodPtn;
@@ -132,28 +132,28 @@ public class UIControl : MonoBehaviour
         TheRocketBtnOpj = GameObject.Find("TheRocketBtn");
         TheRocketImg = TheRocketBtnOpj.GetComponent<Image>();
         TheRocketLodImg = TheRocketLodOpj.GetComponent<Image>();
-        if (TheGameNeeds2.RocketLevel == 0)
+        if (TheGameNeeds.RocketLevel == 0)
         {
             TheRocketImg.overrideSprite = NoImge;
             Button TheNON = TheRocketBtnOpj.GetComponent<Button>();
             TheNON.enabled = false;
         }
-        else if (TheGameNeeds2.RocketLevel == 1)
+        else if (TheGameNeeds.RocketLevel == 1)
         {
             TheRocketImg.overrideSprite = GranedPtn;
             TheRocketLodImg.overrideSprite = GranedLodPtn;
         }
-        else if (TheGameNeeds2.RocketLevel == 2)
+        else if (TheGameNeeds.RocketLevel == 2)
         {
             TheRocketImg.overrideSprite = M75Ptn;
             TheRocketLodImg.overrideSprite = M75LodPtn;
         }
-        else if (TheGameNeeds2.RocketLevel == 3)
+        else if (TheGameNeeds.RocketLevel == 3)
         {
             TheRocketImg.overrideSprite = R200Ptn;
             TheRocketLodImg.overrideSprite = R200LodPtn;
         }
-        else if (TheGameNeeds2.RocketLevel == 4)
+        else if (TheGameNeeds.RocketLevel == 4)
         {
             TheRocketImg.overrideSprite = BlackPtn;
             TheRocketLodImg.overrideSprite = BlackLodPtn;
@@ -161,23 +161,23 @@ public class UIControl : MonoBehaviour
         TheLucherBtnOpj = GameObject.Find("TheLucherBtn");
         TheLucherImg = TheLucherBtnOpj.GetComponent<Image>();
         TheLucherLodImg = TheLucherLodOpj.GetComponent<Image>();
-        if (TheGameNeeds2.LuncherLevel == 0)
+        if (TheGameNeeds.LuncherLevel == 0)
         {
             TheLucherImg.overrideSprite = NoImge;
             Button TheNON = TheLucherBtnOpj.GetComponent<Button>();
             TheNON.enabled = false;
         }
-        else if (TheGameNeeds2.LuncherLevel == 1)
+        else if (TheGameNeeds.LuncherLevel == 1)
         {
             TheLucherImg.overrideSprite = RpgPtn;
             TheLucherLodImg.overrideSprite = RpgLodPtn;
         }
-        else if (TheGameNeeds2.LuncherLevel == 2)
+        else if (TheGameNeeds.LuncherLevel == 2)
         {
             TheLucherImg.overrideSprite = CorrnetPtn;
             TheLucherLodImg.overrideSprite = CorrnetLodPtn;
         }
-        else if (TheGameNeeds2.LuncherLevel == 3)
+        else if (TheGameNeeds.LuncherLevel == 3)
         {
             TheLucherImg.overrideSprite = DeathPtn;
             TheLucherLodImg.overrideSprite = DeathLodPtn;
@@ -187,13 +187,13 @@ public class UIControl : MonoBehaviour
         AbabelImg = AbabelBtnOpj.GetComponent<Image>();
         AbabelLodImg = AbabelLodOpj.GetComponent<Image>();
         AbabelNumTxt = AbabelBtnOpj.GetComponentInChildren<Text>();
-        AbabelNumTxt.text = TheGameNeeds2.AbabelNum.ToString();
+        AbabelNumTxt.text = TheGameNeeds.AbabelNum.ToString();
 
         HownBtnOpj = GameObject.Find("HownBtn");
         HownImg = HownBtnOpj.GetComponent<Image>();
         HownLodImg = HownLodOpj.GetComponent<Image>();
         HownNumTxt = HownBtnOpj.GetComponentInChildren<Text>();
-        HownNumTxt.text = TheGameNeeds2.HownNum.ToString();
+        HownNumTxt.text = TheGameNeeds.HownNum.ToString();
 
         TheGunLod = TheGunLodOpj.GetComponent<Button>();
         TheGunLodOpj.SetActive(false);
@@ -213,36 +213,36 @@ public class UIControl : MonoBehaviour
 
     public void AnyClick()
     {
-        if (TheGameNeeds2)
+        if (TheGameNeeds)
         {
-            HownNumTxt.text = TheGameNeeds2.HownNum.ToString();
-            AbabelNumTxt.text = TheGameNeeds2.AbabelNum.ToString();
+            HownNumTxt.text = TheGameNeeds.HownNum.ToString();
+            AbabelNumTxt.text = TheGameNeeds.AbabelNum.ToString();
 
-            if (TheGameNeeds2.AbabelNum == 0)
+            if (TheGameNeeds.AbabelNum == 0)
             {
                 Button TheNON = AbabelBtnOpj.GetComponent<Button>();
                 TheNON.enabled = false;
             }
-            if (TheGameNeeds2.HownNum == 0)
+            if (TheGameNeeds.HownNum == 0)
             {
                 Button TheNON = HownBtnOpj.GetComponent<Button>();
                 TheNON.enabled = false;
             }
 
-            if (TheGameNeeds2.theSelected == "Gun")
+            if (TheGameNeeds.theSelected == "Gun")
             {
             TheGunBtnOpj.transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
             TheRocketBtnOpj.transform.localScale = new Vector3(1f, 1f, 1f);
             TheLucherBtnOpj.transform.localScale = new Vector3(1f, 1f, 1f);
 
         }
-        else if (TheGameNeeds2.theSelected == "Rocket")
+        else if (TheGameNeeds.theSelected == "Rocket")
         {
             TheGunBtnOpj.transform.localScale = new Vector3(1f, 1f, 1f);
             TheRocketBtnOpj.transform.localScale = new Vector3(1.2f, 1.2f, 1.2f);
             TheLucherBtnOpj.transform.localScale = new Vector3(1, 1, 1);
         }
-        else if (TheGameNeeds2.theSelected == "Lucher")
+        else if (TheGameNeeds.theSelected == "Lucher")
         {
             TheGunBtnOpj.transform.localScale = new Vector3(1, 1, 1);
             TheRocketBtnOpj.transform.localScale = new Vector3(1f, 1f, 1f);
@@ -253,14 +253,14 @@ public class UIControl : MonoBehaviour
 
     public void Pause()
     {
-        Image TheText = PuasePtn.GetComponent<Image>();
+        Image PauseImg = PuasePtn.GetComponent<Image>();
         Debug.Log("Puase");
-        if (!TheGameNeeds2.GameOver)
+        if (!TheGameNeeds.GameOver)
         {
 
             if (Time.timeScale == 0)
             {
-                TheText.overrideSprite = PuasePtn2;
+                PauseImg.overrideSprite = PuasePtn2;
 
                 
                 Time.timeScale = 1;
@@ -277,7 +277,7 @@ public class UIControl : MonoBehaviour
             else if (Time.timeScale == 1)
             {
 
-                TheText.overrideSprite = PlayPtn;
+                PauseImg.overrideSprite = PlayPtn;
                 
                 Time.timeScale = 0;
                 ThePuaseMenu.SetActive(true);
@@ -337,7 +337,7 @@ public class UIControl : MonoBehaviour
         {
             TheGunLodOpj.SetActive(false);
 
-            if(TheGameNeeds2.theSelected == "Gun")
+            if(TheGameNeeds.theSelected == "Gun")
             {
                 GameCont.ZeroOutTheBarts();
                 GameCont.AllGunE();
@@ -356,7 +356,7 @@ public class UIControl : MonoBehaviour
         {
             TheRocketLodOpj.SetActive(false);
 
-            if(TheGameNeeds2.theSelected == "Rocket")
+            if(TheGameNeeds.theSelected == "Rocket")
             {
                 GameCont.ZeroOutTheBarts();
                 GameCont.AllRocketE();
@@ -375,7 +375,7 @@ public class UIControl : MonoBehaviour
         {
             TheLucherLodOpj.SetActive(false);
 
-            if(TheGameNeeds2.theSelected == "Lucher")
+            if(TheGameNeeds.theSelected == "Lucher")
             {
                 GameCont.ZeroOutTheBarts();
                 GameCont.AllLuncherE();

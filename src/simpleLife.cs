@@ -22,7 +22,7 @@ public class simpleLife : MonoBehaviour {
 	float HITx, HITy, HIT;
 	simpleLife CsimpleLife;
 	Renderer[] gameRenderer;
-	simpleLife[] simpleLife2;
+	simpleLife[] CsimpleLifes;
 	simpleLife BabaLife;
 	Renderer S2, S3;
 
@@ -47,8 +47,8 @@ public class simpleLife : MonoBehaviour {
 		life = OrgLife;
 		Mass = GetComponent<Rigidbody2D>().mass;
 		BabaLife = GetComponentInParent<simpleLife>();
-		simpleLife2 = GetComponentsInChildren<simpleLife>();
-		foreach (simpleLife CsimpleLife in simpleLife2){
+		CsimpleLifes = GetComponentsInChildren<simpleLife>();
+		foreach (simpleLife CsimpleLife in CsimpleLifes){
 			if(gameObject.name != CsimpleLife.gameObject.name){
 				hasChild = true;
 			}
@@ -91,7 +91,7 @@ public class simpleLife : MonoBehaviour {
 			}
 		}
 		if( hasChild & !Deing){
-			foreach (simpleLife CsimpleLife in simpleLife2){
+			foreach (simpleLife CsimpleLife in CsimpleLifes){
 				if(!Deing && CsimpleLife && CsimpleLife.life <= 0 
 					&& CsimpleLife.gameObject.tag != "NotVIP"){
 					StartCoroutine(Dieing());
@@ -185,7 +185,7 @@ public class simpleLife : MonoBehaviour {
 		transform.position = new Vector3(transform.position.x, transform.position.y+0.5f, transform.position.z);
 		transform.eulerAngles = new Vector3(0f, 0f, 0f);
 		if(hasChild){
-			foreach (simpleLife CsimpleLife in simpleLife2){
+			foreach (simpleLife CsimpleLife in CsimpleLifes){
 				if(CsimpleLife) CsimpleLife.gameObject.transform.eulerAngles = new Vector3(0f, 0f, 0f);
 			}
 		}
@@ -219,9 +219,9 @@ public class simpleLife : MonoBehaviour {
 
 	
 		else if(BoomAble && !boomed){
-			WheelJoint2D[] JeblID = gameObject.GetComponentsInChildren<WheelJoint2D>();
-			foreach (WheelJoint2D Jeb in JeblID){
-				Jeb.useMotor = false;
+			WheelJoint2D[] Wheels = gameObject.GetComponentsInChildren<WheelJoint2D>();
+			foreach (WheelJoint2D Wheel in Wheels){
+				Wheel.useMotor = false;
 			}
 			BoomFire= Instantiate(BoomFire_Pref, new Vector3(transform.position.x, transform.position.y, 0), transform.rotation);
 			boomed = true;

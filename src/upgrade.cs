@@ -181,8 +181,8 @@ public class upgrade : MonoBehaviour {
 		//Load Level
 		GameObject DestroyingThisOne			= GameObject.Find("1St");
 		Destroy(DestroyingThisOne);
-		int TheNews			= PlayerPrefs.GetInt("RocketLevel");
-		if(RocketLevel == 1 && TheNews == 0){
+		int SavedRocketLevel			= PlayerPrefs.GetInt("RocketLevel");
+		if(RocketLevel == 1 && SavedRocketLevel == 0){
 		Application.LoadLevel("NewWepon");
 		}else{
 		Application.LoadLevel("TheNewGameplay");
