@@ -1,5 +1,5 @@
 /*
- * Drives the helicopter's aiming parts each frame from the pointer and the ready weapon held in
+ * Drives the soldier's aiming parts each frame from the pointer and the ready weapon held in
  * GameCont. The object's name picks its role: TheCntr and Aimer follow the unlaunched weapon, and
  * Aimer also drags the aim dot and scales with pointer distance. Body and the other parts turn
  * toward the pointer within angle limits. While the weapon is unlaunched, it is pinned to its
